@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OracleClient;
-using SOLROMEX;
+using System.Database;
 
 namespace EntitysCodeGenerate
 {

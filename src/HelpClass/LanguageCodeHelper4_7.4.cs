@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SelreVik.HelpClass;
-using SelreVik.UIHelpClass;
-using SelreVik.Mode;
 using System.Management;
 using System.Collections.Specialized;
 

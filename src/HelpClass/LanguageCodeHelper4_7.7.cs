@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using SelreVik.HelpClass;
 using System.Database;
-using System.Database.ORMap;
 using System.Collections;
 using System.Windows.Forms;
 

@@ -4,13 +4,8 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Text;
 using System.Collections;
-using SelreVik.ADONet;
-using SelreVik.Entity.Metadata.Mapper;
 
 
-using SelreVik.Entity;    
-using SelreVik.Entity.Metadata.Attributes;
-using SelreVik.BaseClass;
 using SelreVik.HelpClass;
 
 

@@ -1,10 +1,6 @@
 using System.Xml;
 using System.Database;
-using System.Database.ORMap;
-using SelreVik.Class;
-using SelreVik.BasicClass;
 using SelreVik.HelpClass;
-using SelreVik.Forms;
 
 
 namespace EntitysCodeGenerate.HelpClass

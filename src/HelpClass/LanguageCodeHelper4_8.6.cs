@@ -5,12 +5,8 @@ using System.Xml;
 using System.Data;
 using System.Data.OracleClient;
 
-using EntitysCodeGenerate.Common.Property;
 
 using SelreVik.HelpClass;
-using SelreVik.HelpClass.Common;
-using SelreVik.HelpClass.Common.Property;
-using SelreVik.HelpClass.Template;
 
 namespace EntitysCodeGenerate.HelpClass
 {

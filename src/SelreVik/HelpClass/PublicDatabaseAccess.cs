@@ -9,7 +9,6 @@ namespace SelreVik.HelpClass
     using System.Management;
     using System.Text;
     using System.Xml;
-    using SelreVik.ECGHelp;
 
     /// <summary>
     /// 公共数据库访问类   PublicDatabaseAccess.cs
@@ -395,7 +394,11 @@ namespace SelreVik.HelpClass
                     DBCommandWrapper dbCmd = db.GetSqlStringCommandWrapper(strSQL);
                     // The creator is compared in upper case because DB2 stores unquoted
                     // identifiers in upper case in SYSIBM.SYSTABLES.
-                    dbCmd.AddInParameter("@CREATOR", DbType.String, ((IBM.Data.DB2.DB2Connection)db.Connection).UserId.ToUpper());
+                    // Mono's DB2Connection has no UserId, so the user is read from the connection
+                    // string's UID.
+                    System.Data.Common.DbConnectionStringBuilder db2Builder = new System.Data.Common.DbConnectionStringBuilder();
+                    db2Builder.ConnectionString = ((IBM.Data.DB2.DB2Connection)db.Connection).ConnectionString;
+                    dbCmd.AddInParameter("@CREATOR", DbType.String, db2Builder["UID"].ToString().ToUpper());
                     ds = db.ExecuteDataSet(dbCmd);
                     db.Close();
                 }
