@@ -1,6 +1,9 @@
 using System;
+using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using EntitysCodeGenerate.HelpClass;
+using SelreVik.HelpClass;
 namespace EntitysCodeGenerate
 {
     public partial class EntitysCodeGenerate4_8 : Form
@@ -14,6 +17,145 @@ namespace EntitysCodeGenerate
         /// Shared by every form instance; 500 is only initial capacity, it grows.
         /// </summary>
         internal static StringBuilder p_s_sbLogCSharpTypeFromDbType = new StringBuilder(500);
+
+        #region 生成代码
+        /// <summary>
+        /// 按窗口的设置为数据库的所有表和视图(或选择的表)生成实体代码文件，再生成相关配置。
+        /// 两个版本的窗口控件同名，按名称读取；codeHelperType 为该版本的语言代码帮助类。
+        /// </summary>
+        internal static void GenerateCode(Form form, Type codeHelperType, string strECGVersion, bool blnPartSelect)
+        {
+            Func<string, Control> control = name => form.Controls.Find(name, true)[0];
+            Func<string, bool> isChecked = name => ((CheckBox)control(name)).Checked;
+            Func<string, string> text = name => control(name).Text;
+            ProgressBar progressBar = (ProgressBar)control("progressBar1");
+            try
+            {
+                DataBaseType dbType = (DataBaseType)((ComboBox)control("cmbDbType")).SelectedIndex;
+                string strDBConnect = text("txtDbConnect").Trim();
+                string strFilePath = text("txtFilePath").Trim();
+                string strNamespace = text("txtNamespace").Trim();
+                string strEntityPrefix = text("txtEntityPrefix").Trim();
+                string strEntityPostfix = text("txtEntityPostfix").Trim();
+                bool blnCustomHeader = ((RadioButton)control("radCodeComment")).Checked;
+                Encoding encoding = text("cmbEncoding") == "Default" ? Encoding.Default : Encoding.GetEncoding(text("cmbEncoding"));
+                DataSet dstDBTypeXmlSet = new DataSet();
+                dstDBTypeXmlSet.ReadXml(text("txtXmlDocFilePath").Trim());
+                DataSet dstDataTypeDefault = new DataSet();
+                dstDataTypeDefault.ReadXml(text("txtXmlDefaultValuePath").Trim());
+                // 日志只记本次生成未映射的类型
+                p_s_sbLogCSharpTypeFromDbType.Length = 0;
+                dynamic codeHelper = Activator.CreateInstance(codeHelperType, "VB/C#.Net实体代码生成工具", strECGVersion, strNamespace, '┋', p_s_sbLogCSharpTypeFromDbType
+                    , ((RadioButton)control("radLanguageTypeVB")).Checked ? LanguageType.VB : LanguageType.CSharp, dbType
+                    , strDBConnect, isChecked("chkORMap"), isChecked("chkPartial"), dstDBTypeXmlSet, dstDataTypeDefault
+                    , strEntityPrefix, strEntityPostfix, text("txtColumnPrefix").Trim(), text("txtColumnPostfix").Trim()
+                    , text("txtImpNamespace"), text("txtImpAttributeEntity"), text("txtImpAttributeEntityColumn"), text("txtImpEntityMethod"), text("txtImpEntitysMethod"), text("txtImpAttributeEntitys"), isChecked("chkSchema"));
+
+                PublicDatabaseAccess dbAccess = new PublicDatabaseAccess();
+                DataTable dtTables = dbAccess.GetAllTabAndComment(strDBConnect, dbType).Tables[0];
+                if (blnPartSelect)
+                {
+                    dtTables = TableSelectForm.SelectTables(form, dtTables);
+                    // 取消或没有勾选表时不生成
+                    if (dtTables == null || dtTables.Rows.Count == 0)
+                    {
+                        return;
+                    }
+                }
+                progressBar.Maximum = dtTables.Rows.Count;
+                progressBar.Value = 0;
+                foreach (DataRow drTable in dtTables.Rows)
+                {
+                    string strTableName = drTable["table_name"].ToString();
+                    string strTableComment = drTable["comments"].ToString();
+                    DataTable dtColumns = GetTableColumns(dbAccess, dbType, strDBConnect, drTable);
+                    string strPrivate = "", strPublic = "", strStatic = "", strColumn = "", strKeys = "";
+                    foreach (DataRow drColumn in dtColumns.Rows)
+                    {
+                        string strColName = drColumn["column_name"].ToString();
+                        string strColComment = drColumn["comments"].ToString();
+                        string strColType = GetColumnBaseType(dbType, drColumn);
+                        bool blnKey = drColumn["constraint_type"].ToString() == "P";
+                        if (blnKey)
+                        {
+                            strKeys += (strKeys == "" ? "" : ",") + strColName;
+                        }
+                        strPrivate += codeHelper.GetPrivate(strColName, strColType);
+                        strPublic += codeHelper.GetPublic(strTableName, strColName, strColComment, strColType, blnKey ? "DataObjectField(true)" : "DataObjectField(false)");
+                        strStatic += codeHelper.GetTableColumnStaticReadOnly(strTableName, strTableComment, strColName, strColComment, strColType, "s_");
+                        strColumn += codeHelper.GetTableColumnStaticReadOnly(strTableName, strTableComment, strColName, strColComment, strColType);
+                    }
+                    // 主键列写在类特性中冒号之后的引号内，如 Description("主键:ID")
+                    string strClassPrimaryFields = "Description(\"主键:" + strKeys + "\")";
+                    string strCode = blnCustomHeader
+                        ? codeHelper.GetCustomHeader(strTableName, strTableComment, strNamespace, text("txtAnnex"), strClassPrimaryFields)
+                        : codeHelper.GetHeader(strTableName, strTableComment, text("txtAnnex"), strNamespace, strClassPrimaryFields);
+                    if (isChecked("chkEntityStaticAttribute"))
+                    {
+                        strCode += codeHelper.GetTableColumnStaticColumnInfoRegion() + codeHelper.GetTableNameStaticReadOnly(strTableName, strTableComment, "s_") + strStatic + "        " + codeHelper.GetEndRegion() + "\r\n\r\n";
+                    }
+                    strCode += codeHelper.GetPrivateFieldRegion() + strPrivate + "        " + codeHelper.GetEndRegion() + "\r\n"
+                        + codeHelper.GetPublicFieldRegion() + strPublic + "        " + codeHelper.GetEndRegion() + "\r\n"
+                        + codeHelper.GetEntityORMap(strTableName) + "\r\n\t" + codeHelper.GetTail(VBType.Class);
+                    if (isChecked("chkEntitys"))
+                    {
+                        strCode += codeHelper.GetEntitys(strTableName, strTableComment, text("txtAnnex"), strNamespace);
+                    }
+                    if (isChecked("chkEntityColumn"))
+                    {
+                        strCode += codeHelper.GetTableColumnHeader(strTableName, strTableComment, text("txtAnnex"), strNamespace, strClassPrimaryFields)
+                            + codeHelper.GetTableNameStaticReadOnly(strTableName, strTableComment) + strColumn + "\t" + codeHelper.GetTail(VBType.Class);
+                    }
+                    strCode += "\r\n" + codeHelper.GetTail(VBType.Namespace) + "\r\n";
+                    OtherClass.WriteFile(strFilePath, strEntityPrefix + strTableName + strEntityPostfix + codeHelper.GetEntityFileExtensionName(), strCode, encoding);
+                    progressBar.Value++;
+                }
+                codeHelper.GenerateCodeEndSet(dbType, p_s_ECG_CurrentDirectory, strFilePath);
+                MessageBox.Show(form, "代码生成完毕！共生成 " + dtTables.Rows.Count + " 个实体文件。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(form, "代码生成失败：" + exc.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 按数据库类型读取表(视图)的列信息
+        /// </summary>
+        private static DataTable GetTableColumns(PublicDatabaseAccess dbAccess, DataBaseType dbType, string strDBConnect, DataRow drTable)
+        {
+            string strTableName = drTable["table_name"].ToString();
+            switch (dbType)
+            {
+                case DataBaseType.SQLite:
+                    return dbAccess.GetSQLiteColumnInfoFromCreateTableSQL(strTableName, drTable["sql"].ToString());
+                case DataBaseType.OleDb:
+                    return dbAccess.GetOleDbColAndCommentFromTab(dbType, strDBConnect, drTable["table_schema"].ToString(), strTableName, ref p_s_sbLogCSharpTypeFromDbType).Tables[0];
+                case DataBaseType.Dm:
+                case DataBaseType.PowerDesigner:
+                    return dbAccess.GetAllColAndCommentFromTab(strDBConnect, drTable["table_schema"].ToString(), strTableName, dbType, ref p_s_sbLogCSharpTypeFromDbType).Tables[0];
+                default:
+                    return dbAccess.GetAllColAndCommentFromTab(strDBConnect, strTableName, dbType, ref p_s_sbLogCSharpTypeFromDbType).Tables[0];
+            }
+        }
+
+        /// <summary>
+        /// 列的基类型(映射文件的键)：去掉长度等括号部分；Oracle 有小数位的 NUMBER 为 NUMBER_小数位
+        /// </summary>
+        private static string GetColumnBaseType(DataBaseType dbType, DataRow drColumn)
+        {
+            string strDataType = drColumn["data_type"].ToString().Trim();
+            if (strDataType.IndexOf('(') > 0)
+            {
+                strDataType = strDataType.Substring(0, strDataType.IndexOf('(')).Trim();
+            }
+            if (dbType == DataBaseType.Oracle && strDataType == "NUMBER" && drColumn["data_scale"].ToString() != "")
+            {
+                strDataType += "_" + drColumn["data_scale"];
+            }
+            return strDataType;
+        }
+        #endregion
 
         public EntitysCodeGenerate4_8()
         {
@@ -38,6 +180,7 @@ namespace EntitysCodeGenerate
 
         private void lbtnGenerateCode_Click(object sender, EventArgs e)
         {
+            GenerateCode(this, typeof(LanguageCodeHelper4_8), "4.8", false);
         }
 
         private void cmbDbType_SelectedIndexChanged(object sender, EventArgs e)
@@ -206,6 +349,7 @@ namespace EntitysCodeGenerate
 
         private void lbtnGenerateCodePartSelect_Click(object sender, EventArgs e)
         {
+            GenerateCode(this, typeof(LanguageCodeHelper4_8), "4.8", true);
         }
 
         private void btnViewDbConnectDemo_Click(object sender, EventArgs e)

@@ -690,5 +690,84 @@ namespace EntitysCodeGenerate.HelpClass
             return sEntitys;
         }
         #endregion
+            #region 取得实体映射方法
+        /// <summary>
+        /// 取得实体对 BaseEntity 五个抽象方法(DelInsert/DelInsertEx/Insert/Update/Save)的实现及自定义实体方法
+        /// </summary>
+        /// <param name="strEntityTableName">表名称</param>
+        /// <returns>实体映射方法</returns>
+        internal string GetEntityORMap(string strEntityTableName)
+        {
+            string sORMap = string.Empty;
+            string strEntityName = this.p_strEntityPrefix + strEntityTableName + this.p_strEntityPostfix;
+            if (this.p_blnChkORMap)
+            {
+                // 方法名、ORMap 的方法名、说明
+                string[,] arrMethods = {
+                    { "DelInsert", "DelInsert", "先Delete后Insert 比较实体前后默认的初始值,且不插入与实体初始值相同的字段值" },
+                    { "DelInsertEx", "DelInsertEx", "先Delete后Insert 插入所有字段,其中若与实体字段初始值相同则置该字段为空" },
+                    { "Insert", "Insert", "通过实体映射插入表中一条数据，插入与初始值不同的字段" },
+                    { "Update", "Update", "通过实体映射及主键约束更新表中一条数据，与实体默认初始值一样的字段将不更新" },
+                    { "Save", "Save1", "保存 按主键判断有就更新，没有就插入，且不保存与实体初始值相同的字段值" } };
+                for (int i = 0; i < arrMethods.GetLength(0); i++)
+                {
+                    if (this.p_languageType == LanguageType.VB)
+                    {
+                        sORMap += "\r\n        ''' <summary>\r\n        ''' " + arrMethods[i, 2] + "\r\n        ''' </summary>" +
+                            "\r\n        Public Overrides Function " + arrMethods[i, 0] + "() As Integer" +
+                            "\r\n            Dim ormap As New ORMap(Of BaseEntity)(Me)" +
+                            "\r\n            Return ormap." + arrMethods[i, 1] + "(New " + strEntityName + "())" +
+                            "\r\n        End Function";
+                    }
+                    else
+                    {
+                        sORMap += "\r\n        /// <summary>\r\n        /// " + arrMethods[i, 2] + "\r\n        /// </summary>" +
+                            "\r\n        public override int " + arrMethods[i, 0] + "()" +
+                            "\r\n        {" +
+                            "\r\n            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this);" +
+                            "\r\n            return ormap." + arrMethods[i, 1] + "(new " + strEntityName + "());" +
+                            "\r\n        }";
+                    }
+                }
+                if (this.p_languageType == LanguageType.VB)
+                {
+                    sORMap = "\r\n        #Region \"常用 增、删、改、查 操作\"" + sORMap + "\r\n        #End Region\r\n";
+                }
+                else
+                {
+                    sORMap = "\r\n        #region 常用 增、删、改、查 操作" + sORMap + "\r\n        #endregion\r\n";
+                }
+            }
+            return sORMap + this.GetImpEntityMethod(strEntityTableName, strEntityName);
+        }
+        #endregion
+
+        #region 取得实体描述列类头
+        /// <summary>
+        /// 取得实体描述列(EntityColumn)类的类头
+        /// </summary>
+        /// <param name="strEntityTableName">表名称</param>
+        /// <param name="strTableComment">表注释</param>
+        /// <param name="strAuthorName">作者</param>
+        /// <param name="strEntityNamespace">命名空间</param>
+        /// <param name="strPrimaryFields">表主键</param>
+        /// <returns>实体描述列类头</returns>
+        internal string GetTableColumnHeader(string strEntityTableName, string strTableComment, string strAuthorName, string strEntityNamespace, string strPrimaryFields)
+        {
+            string sColumnHeader = string.Empty;
+            string strEntityName = this.p_strEntityPrefix + strEntityTableName + this.p_strEntityPostfix;
+            if (this.p_languageType == LanguageType.VB)
+            {
+                sColumnHeader = "\r\n\r\n\t''' <summary>\r\n\t''' 实体原表描述信息:" + strTableComment.Replace("\n", "\n    ''' ").Replace("\t", "") +
+                    "\r\n\t''' </summary>\r\n\tPublic Class " + strEntityName + "Column\r\n";
+            }
+            else
+            {
+                sColumnHeader = "\r\n\r\n\t/// <summary>\r\n\t/// 实体原表描述信息:" + strTableComment.Replace("\n", "\n    /// ").Replace("\t", "") +
+                    "\r\n\t/// </summary>\r\n\tpublic class " + strEntityName + "Column\r\n\t{\r\n";
+            }
+            return sColumnHeader;
+        }
+        #endregion
     }
 }

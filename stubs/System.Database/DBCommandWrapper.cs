@@ -31,7 +31,8 @@ namespace System.Database
         {
             IDbDataParameter parameter = Command.CreateParameter();
             parameter.ParameterName = name;
-            parameter.Value = value ?? DBNull.Value;
+            // PostgreSQL 的 oid 读出为 UInt32，Npgsql 不能不指定类型地传回，按 bigint 传
+            parameter.Value = value is uint ? (long)(uint)value : value ?? DBNull.Value;
             Command.Parameters.Add(parameter);
         }
     }
