@@ -1,6 +1,8 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using SelreVik.HelpClass;
 namespace EntitysCodeGenerate
 {
     public partial class EntitysCodeGenerate4_8 : Form
@@ -15,25 +17,60 @@ namespace EntitysCodeGenerate
         /// </summary>
         internal static StringBuilder p_s_sbLogCSharpTypeFromDbType = new StringBuilder(500);
 
+        /// <summary>
+        /// 作者/自定义代码头注释: 另一选项的内容, 及当前是否为自定义代码头注释
+        /// </summary>
+        string p_strAnnexOther = "//------------------------------------------------------------------------------\r\n// <%EntityComment%>\r\n//------------------------------------------------------------------------------";
+        bool p_blnCodeComment = false;
+        int p_intShowAD = 0;
+
         public EntitysCodeGenerate4_8()
         {
             InitializeComponent();
+            cmbDbType.SelectedIndex = (int)DataBaseType.Oracle;
+            ECGFormHelper.ShowAD(p_intShowAD, lnkLblShowAD1, lnkLblShowAD2, tipShowAD1, tipShowAD2, tipShowAD3);
+        }
+
+        /// <summary>
+        /// 选中的代码语言
+        /// </summary>
+        LanguageType GetLanguageType()
+        {
+            return radLanguageTypeVB.Checked ? LanguageType.VB : LanguageType.CSharp;
+        }
+
+        /// <summary>
+        /// 作者与自定义代码头注释间切换 txtAnnex 的内容
+        /// </summary>
+        void SwitchAnnex(bool blnCodeComment)
+        {
+            if (p_blnCodeComment == blnCodeComment) return;
+            p_blnCodeComment = blnCodeComment;
+            string strAnnex = txtAnnex.Text;
+            txtAnnex.Text = p_strAnnexOther;
+            p_strAnnexOther = strAnnex;
         }
 
         private void chkORMap_Click(object sender, EventArgs e)
         {
+            //无ORMap时没有BaseEntity, 表模式标示不可用
+            chkSchema.Enabled = chkORMap.Checked;
+            if (!chkORMap.Checked) chkSchema.Checked = false;
         }
 
         private void btnGenerateXmlDocFile_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.WriteXmlFile(txtXmlDocFilePath.Text, GetDbTypeToCodeDataType(GetLanguageType()));
         }
 
         private void radCodeComment_CheckedChanged(object sender, EventArgs e)
         {
+            SwitchAnnex(true);
         }
 
         private void radAuthor_CheckedChanged(object sender, EventArgs e)
         {
+            SwitchAnnex(false);
         }
 
         private void lbtnGenerateCode_Click(object sender, EventArgs e)
@@ -42,166 +79,213 @@ namespace EntitysCodeGenerate
 
         private void cmbDbType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            lblConnectStr.Text = cmbDbType.SelectedIndex == (int)DataBaseType.PowerDesigner ? "PDM文件路径:" : "数据库连接字符串:";
         }
 
         private void 版本10ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本20ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本30ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本31ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本32ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本35ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本40ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本41ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本42ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本43ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本44ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本45ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本46ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本47ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //打开4.7版窗口, 主窗口隐藏, 4.7版窗口关闭后再显示
+            EntitysCodeGenerate4_7 frm4_7 = new EntitysCodeGenerate4_7();
+            frm4_7.FormClosed += delegate { this.Show(); };
+            this.Hide();
+            frm4_7.Show();
         }
 
         private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.Close();
         }
 
         private void 存档ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            sfdConfigArchive.ShowDialog();
         }
 
         private void 导入存档ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ofdConfigArchive.ShowDialog();
         }
 
         private void 所有软件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.My_AllProduct);
         }
 
         private void EntitysCodeGenerate介绍toolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_Intro);
         }
 
         private void entitysCodeGenerate本地介绍ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(p_s_ECG_CurrentDirectory, "本地介绍.txt");
         }
 
         private void 插值法与最小二乘法曲线拟合ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_InsertValue);
         }
 
         private void 矩阵的特征值及特征向量的计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_Matrix);
         }
 
         private void 线性方程组的数值解法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_Linear);
         }
 
         private void 非线性方程的数值解法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_NonLinear);
         }
 
         private void 解方程软件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_SolveEquation);
         }
 
         private void 数值微积分ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_NumericalIntegral);
         }
 
         private void 常微分方程的数值解法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_UsualDiffEquation);
         }
 
         private void 示例代码ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(p_s_ECG_CurrentDirectory, "示例代码.txt");
         }
 
         private void 代码配置说明ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(p_s_ECG_CurrentDirectory, "配置说明4.txt");
         }
 
         private void systemDatabasechmToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //帮助文档: 数据访问库 System.Database 的 XML 文档
+            ECGFormHelper.OpenTarget(p_s_ECG_CurrentDirectory + "\\System.Database.xml");
         }
 
         private void 使用帮助ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(p_s_ECG_CurrentDirectory, "使用帮助.txt");
         }
 
         private void 问题反馈ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.ECG_HelpFeedback);
         }
 
         private void 注册ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowRegister();
         }
 
         private void 关于ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowAbout("4.8");
         }
 
         private void lnkLableMyWebSite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.UrlMyTempWebSite);
         }
 
         private void lnkLableBlog3_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.MyBlogUrl3);
         }
 
         private void lnkLableBlog2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.MyBlogUrl2);
         }
 
         private void lnkLableBlog1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.MyBlogUrl1);
         }
 
         private void btnSelectPath_Click(object sender, EventArgs e)
         {
+            folderBrowserDialog1.SelectedPath = txtFilePath.Text;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK) txtFilePath.Text = folderBrowserDialog1.SelectedPath;
         }
 
         private void btnViewXmlDocFile_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenFile(txtXmlDocFilePath.Text);
         }
 
         private void lbtnGenerateCodePartSelect_Click(object sender, EventArgs e)
@@ -210,70 +294,98 @@ namespace EntitysCodeGenerate
 
         private void btnViewDbConnectDemo_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowMessage(cmbDbType.Text + " 连接字符串示例：\n" + ECGFormHelper.DbConnectDemos[cmbDbType.SelectedIndex]);
         }
 
         private void radLanguageType_Click(object sender, EventArgs e)
         {
+            //导入的特性及自定义代码头注释随语言切换
+            bool blnVB = GetLanguageType() == LanguageType.VB;
+            foreach (TextBox txt in new TextBox[] { txtImpAttributeEntity, txtImpAttributeEntitys, txtImpAttributeEntityColumn })
+            {
+                txt.Text = blnVB ? txt.Text.Replace("[Serializable]", "<Serializable()> _") : txt.Text.Replace("<Serializable()> _", "[Serializable]");
+            }
+            string strCodeComment = p_blnCodeComment ? txtAnnex.Text : p_strAnnexOther;
+            strCodeComment = blnVB ? Regex.Replace(strCodeComment, "^//", "'", RegexOptions.Multiline) : Regex.Replace(strCodeComment, "^'", "//", RegexOptions.Multiline);
+            if (p_blnCodeComment) txtAnnex.Text = strCodeComment; else p_strAnnexOther = strCodeComment;
         }
 
         private void btnGenerateXmlDefaultValue_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.WriteXmlFile(txtXmlDefaultValuePath.Text, ECGFormHelper.DataTypeDefaultValueXml);
         }
 
         private void btnViewXmlDefaultValue_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenFile(txtXmlDefaultValuePath.Text);
         }
 
         private void sfdConfigArchive_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            ECGFormHelper.SaveConfigArchive(this, sfdConfigArchive.FileName);
+            ECGFormHelper.ShowMessage("配置信息已存档：" + sfdConfigArchive.FileName);
         }
 
         private void ofdConfigArchive_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            ECGFormHelper.LoadConfigArchive(this, ofdConfigArchive.FileName);
+            chkSchema.Enabled = chkORMap.Checked;
+            p_blnCodeComment = radCodeComment.Checked;
         }
 
         private void lnkLblDownloadSky_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_3);
         }
 
         private void lnkLblDownloadENet_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_1);
         }
 
         private void lnkLblDownloadNewhua_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_2);
         }
 
         private void lnkLblDownloadDuote_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_4);
         }
 
         private void lnkLblDownloadFeifan_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_5);
         }
 
         private void lnkLblDownloadAll_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.My_AllProduct);
         }
 
         private void timerShowAD_Tick(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowAD(++p_intShowAD, lnkLblShowAD1, lnkLblShowAD2, tipShowAD1, tipShowAD2, tipShowAD3);
         }
 
         private void timerAD_Synch_Tick(object sender, EventArgs e)
         {
+            //推广为替代实现, 不从网络同步
         }
 
         private void lnkLblShowAD_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget((string)lnkLblShowAD1.Tag);
         }
 
         private void lnkLblShowAD2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget((string)lnkLblShowAD2.Tag);
         }
 
         private void EntitysCodeGenerate4_8_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
+            Application.Exit();
         }
     }
 }
