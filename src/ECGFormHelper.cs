@@ -32,16 +32,17 @@ namespace EntitysCodeGenerate
         /// </summary>
         internal static void OpenAppendFile(string strCurrentDirectory, string strFileName)
         {
-            OpenTarget(strCurrentDirectory + "\\AppendFiles4\\" + strFileName);
+            OpenFile(strCurrentDirectory + "\\AppendFiles4\\" + strFileName);
         }
 
         /// <summary>
-        /// 打开已生成的文件, 文件不存在时提示先生成
+        /// 以系统关联的程序打开文件(路径先经 Path 规范, Mono 下反斜杠随之转换), 文件不存在时提示
         /// </summary>
         internal static void OpenFile(string strFilePath)
         {
+            strFilePath = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(strFilePath), Path.GetFileName(strFilePath)));
             if (File.Exists(strFilePath)) OpenTarget(strFilePath);
-            else ShowMessage("文件不存在，请先生成：" + strFilePath);
+            else ShowMessage("文件不存在：" + strFilePath);
         }
 
         /// <summary>

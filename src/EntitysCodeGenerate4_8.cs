@@ -234,7 +234,7 @@ namespace EntitysCodeGenerate
         private void systemDatabasechmToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //帮助文档: 数据访问库 System.Database 的 XML 文档
-            ECGFormHelper.OpenTarget(p_s_ECG_CurrentDirectory + "\\System.Database.xml");
+            ECGFormHelper.OpenFile(p_s_ECG_CurrentDirectory + "\\System.Database.xml");
         }
 
         private void 使用帮助ToolStripMenuItem_Click(object sender, EventArgs e)

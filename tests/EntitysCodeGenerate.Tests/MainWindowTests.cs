@@ -40,7 +40,7 @@ namespace EntitysCodeGenerate.Tests
             dst.ReadXml(dir + "/sub/DbType.xml");
             Assert.Equal("byte()", dst.Tables["ORACLE"].Rows[0]["BLOB"]);
             FormDriver.Click(form, "btnViewXmlDocFile_Click");
-            Assert.Equal(dir + "\\sub\\DbType.xml", opened.Single());
+            Assert.Equal(dir + "/sub/DbType.xml", opened.Single());
         }
 
         [Fact]
