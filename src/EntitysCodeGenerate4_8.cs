@@ -32,14 +32,6 @@ namespace EntitysCodeGenerate
         }
 
         /// <summary>
-        /// 选中的代码语言
-        /// </summary>
-        LanguageType GetLanguageType()
-        {
-            return radLanguageTypeVB.Checked ? LanguageType.VB : LanguageType.CSharp;
-        }
-
-        /// <summary>
         /// 作者与自定义代码头注释间切换 txtAnnex 的内容
         /// </summary>
         void SwitchAnnex(bool blnCodeComment)
@@ -60,7 +52,7 @@ namespace EntitysCodeGenerate
 
         private void btnGenerateXmlDocFile_Click(object sender, EventArgs e)
         {
-            ECGFormHelper.WriteXmlFile(txtXmlDocFilePath.Text, GetDbTypeToCodeDataType(GetLanguageType()));
+            ECGFormHelper.WriteXmlFile(txtXmlDocFilePath.Text, GetDbTypeToCodeDataType(radLanguageTypeVB.Checked ? LanguageType.VB : LanguageType.CSharp));
         }
 
         private void radCodeComment_CheckedChanged(object sender, EventArgs e)
@@ -300,7 +292,7 @@ namespace EntitysCodeGenerate
         private void radLanguageType_Click(object sender, EventArgs e)
         {
             //导入的特性及自定义代码头注释随语言切换
-            bool blnVB = GetLanguageType() == LanguageType.VB;
+            bool blnVB = radLanguageTypeVB.Checked;
             foreach (TextBox txt in new TextBox[] { txtImpAttributeEntity, txtImpAttributeEntitys, txtImpAttributeEntityColumn })
             {
                 txt.Text = blnVB ? txt.Text.Replace("[Serializable]", "<Serializable()> _") : txt.Text.Replace("<Serializable()> _", "[Serializable]");
