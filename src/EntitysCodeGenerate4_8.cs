@@ -112,11 +112,11 @@ namespace EntitysCodeGenerate
                     progressBar.Value++;
                 }
                 codeHelper.GenerateCodeEndSet(dbType, p_s_ECG_CurrentDirectory, strFilePath);
-                MessageBox.Show(form, "代码生成完毕！共生成 " + dtTables.Rows.Count + " 个实体文件。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                ECGFormHelper.ShowMessage("代码生成完毕！共生成 " + dtTables.Rows.Count + " 个实体文件。");
             }
             catch (Exception exc)
             {
-                MessageBox.Show(form, "代码生成失败：" + exc.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ECGFormHelper.ShowMessage("代码生成失败：" + exc.Message);
             }
         }
 
