@@ -16,6 +16,8 @@ namespace EntitysCodeGenerate.Tests
         readonly List<string> messages = new List<string>(), opened = new List<string>();
         readonly string dir = Path.Combine(Path.GetTempPath(), "ecg4_" + Guid.NewGuid().ToString("N"));
 
+        readonly Action<string> showMessage = ECGFormHelper.ShowMessage, openTarget = ECGFormHelper.OpenTarget;
+
         public MainWindowTests()
         {
             ECGFormHelper.ShowMessage = messages.Add;
@@ -25,6 +27,8 @@ namespace EntitysCodeGenerate.Tests
         public void Dispose()
         {
             form.Dispose();
+            ECGFormHelper.ShowMessage = showMessage;
+            ECGFormHelper.OpenTarget = openTarget;
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
         }
 
