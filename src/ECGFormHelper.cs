@@ -3,13 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using EntitysCodeGenerate.HelpClass;
 
 namespace EntitysCodeGenerate
 {
     /// <summary>
-    /// 窗体共用辅助类(4.8 与 4.7 窗口共用): 提示信息、打开网址/文档、配置信息存档、推广链接
+    /// 窗体共用辅助类(4.8 与 4.7 窗口共用): 提示信息、打开网址/文档、代码头注释切换、配置信息存档、推广链接
     /// </summary>
     internal static class ECGFormHelper
     {
@@ -126,6 +127,39 @@ namespace EntitysCodeGenerate
             ShowMessage("注册产品：请将您的姓名(或单位)与联系方式发至以下地址，作者将回复注册信息。\n\nE-Mail：" + PublicConsts.MyE_MailAddress
                 + "\nORM E-Mail：" + PublicConsts.MyE_MailORMAddress + "\nQQ：" + PublicConsts.MyQQNumber + PublicConsts.ContactMessage);
         }
+
+        #region 作者/自定义代码头注释
+        /// <summary>
+        /// 自定义代码头注释的初始内容
+        /// </summary>
+        internal const string CodeCommentHeader = "//------------------------------------------------------------------------------\r\n// <%EntityComment%>\r\n//------------------------------------------------------------------------------";
+
+        /// <summary>
+        /// 作者与自定义代码头注释间切换 txtAnnex 的内容(strAnnexOther 为另一选项的内容, blnCodeComment 为当前是否为自定义代码头注释)
+        /// </summary>
+        internal static void SwitchAnnex(TextBox txtAnnex, ref string strAnnexOther, ref bool blnCodeComment, bool blnToCodeComment)
+        {
+            if (blnCodeComment == blnToCodeComment) return;
+            blnCodeComment = blnToCodeComment;
+            string strAnnex = txtAnnex.Text;
+            txtAnnex.Text = strAnnexOther;
+            strAnnexOther = strAnnex;
+        }
+
+        /// <summary>
+        /// 导入的特性及自定义代码头注释随语言切换
+        /// </summary>
+        internal static void SwitchLanguage(bool blnVB, TextBox[] txtImpAttributes, TextBox txtAnnex, ref string strAnnexOther, bool blnCodeComment)
+        {
+            foreach (TextBox txt in txtImpAttributes)
+            {
+                txt.Text = blnVB ? txt.Text.Replace("[Serializable]", "<Serializable()> _") : txt.Text.Replace("<Serializable()> _", "[Serializable]");
+            }
+            string strCodeComment = blnCodeComment ? txtAnnex.Text : strAnnexOther;
+            strCodeComment = blnVB ? Regex.Replace(strCodeComment, "^//", "'", RegexOptions.Multiline) : Regex.Replace(strCodeComment, "^'", "//", RegexOptions.Multiline);
+            if (blnCodeComment) txtAnnex.Text = strCodeComment; else strAnnexOther = strCodeComment;
+        }
+        #endregion
 
         #region 配置信息存档
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Management;
+using EntitysCodeGenerate.HelpClass;
 using SelreVik.HelpClass;
 
 namespace EntitysCodeGenerate
@@ -1890,257 +1891,336 @@ namespace EntitysCodeGenerate
         
 	
 
+        /// <summary>
+        /// 作者/自定义代码头注释: 另一选项的内容, 及当前是否为自定义代码头注释
+        /// </summary>
+        string p_strAnnexOther = ECGFormHelper.CodeCommentHeader;
+        bool p_blnCodeComment = false;
+        int p_intShowAD = 0;
+
         public EntitysCodeGenerate4_7()
         {
             InitializeComponent();
+            cmbDbType.SelectedIndex = (int)DataBaseType.Oracle;
+            ECGFormHelper.ShowAD(p_intShowAD, lnkLblShowAD1, lnkLblShowAD2, tipShowAD1, tipShowAD2, tipShowAD3);
         }
 
         private void chkORMap_Click(object sender, EventArgs e)
         {
+            //无ORMap时没有BaseEntity, 表模式标示不可用
+            chkSchema.Enabled = chkORMap.Checked;
+            if (!chkORMap.Checked) chkSchema.Checked = false;
         }
 
         private void btnGenerateXmlDocFile_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.WriteXmlFile(txtXmlDocFilePath.Text, GetDbTypeToCodeDataType(radLanguageTypeVB.Checked ? LanguageType.VB : LanguageType.CSharp));
         }
 
         private void radCodeComment_CheckedChanged(object sender, EventArgs e)
         {
+            ECGFormHelper.SwitchAnnex(txtAnnex, ref p_strAnnexOther, ref p_blnCodeComment, true);
         }
 
         private void radAuthor_CheckedChanged(object sender, EventArgs e)
         {
+            ECGFormHelper.SwitchAnnex(txtAnnex, ref p_strAnnexOther, ref p_blnCodeComment, false);
         }
 
         private void lbtnGenerateCode_Click(object sender, EventArgs e)
         {
+            EntitysCodeGenerate4_8.GenerateCode(this, typeof(LanguageCodeHelper4_7), "4.7", false);
         }
 
         private void cmbDbType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            lblConnectStr.Text = cmbDbType.SelectedIndex == (int)DataBaseType.PowerDesigner ? "PDM文件路径:" : "数据库连接字符串:";
         }
 
         private void 版本10ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本20ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本30ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本31ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本32ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本35ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本40ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本41ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本42ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本43ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本44ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本45ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 版本46ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG);
         }
 
         private void 存档ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            sfdConfigArchive.ShowDialog();
         }
 
         private void 导入存档ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ofdConfigArchive.ShowDialog();
         }
 
         private void 所有软件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.My_AllProduct);
         }
 
         private void EntitysCodeGenerate介绍toolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_Intro);
         }
 
         private void entitysCodeGenerate本地介绍ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(EntitysCodeGenerate4_8.p_s_ECG_CurrentDirectory, "本地介绍.txt");
         }
 
         private void 插值法与最小二乘法曲线拟合ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_InsertValue);
         }
 
         private void 矩阵的特征值及特征向量的计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_Matrix);
         }
 
         private void 线性方程组的数值解法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_Linear);
         }
 
         private void 非线性方程的数值解法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_NonLinear);
         }
 
         private void 解方程软件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_SolveEquation);
         }
 
         private void 数值微积分ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_NumericalIntegral);
         }
 
         private void 常微分方程的数值解法ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_UsualDiffEquation);
         }
 
         private void 示例代码ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(EntitysCodeGenerate4_8.p_s_ECG_CurrentDirectory, "示例代码.txt");
         }
 
         private void 代码配置说明ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(EntitysCodeGenerate4_8.p_s_ECG_CurrentDirectory, "配置说明4.txt");
         }
 
         private void systemDatabasechmToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //帮助文档: 数据访问库 System.Database 的 XML 文档
+            ECGFormHelper.OpenFile(EntitysCodeGenerate4_8.p_s_ECG_CurrentDirectory + "\\System.Database.xml");
         }
 
         private void 使用帮助ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenAppendFile(EntitysCodeGenerate4_8.p_s_ECG_CurrentDirectory, "使用帮助.txt");
         }
 
         private void 问题反馈ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.ECG_HelpFeedback);
         }
 
         private void 注册ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowRegister();
         }
 
         private void 关于ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowAbout("4.7");
         }
 
         private void lnkLableMyWebSite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.UrlMyTempWebSite);
         }
 
         private void lnkLableBlog3_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.MyBlogUrl3);
         }
 
         private void lnkLableBlog2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.MyBlogUrl2);
         }
 
         private void lnkLableBlog1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.MyBlogUrl1);
         }
 
         private void btnSelectPath_Click(object sender, EventArgs e)
         {
+            folderBrowserDialog1.SelectedPath = txtFilePath.Text;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK) txtFilePath.Text = folderBrowserDialog1.SelectedPath;
         }
 
         private void btnViewXmlDocFile_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenFile(txtXmlDocFilePath.Text);
         }
 
         private void lbtnGenerateCodePartSelect_Click(object sender, EventArgs e)
         {
+            EntitysCodeGenerate4_8.GenerateCode(this, typeof(LanguageCodeHelper4_7), "4.7", true);
         }
 
         private void btnViewDbConnectDemo_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowMessage(cmbDbType.Text + " 连接字符串示例：\n" + ECGFormHelper.DbConnectDemos[cmbDbType.SelectedIndex]);
         }
 
         private void radLanguageType_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.SwitchLanguage(radLanguageTypeVB.Checked, new TextBox[] { txtImpAttributeEntity, txtImpAttributeEntitys, txtImpAttributeEntityColumn }, txtAnnex, ref p_strAnnexOther, p_blnCodeComment);
         }
 
         private void btnGenerateXmlDefaultValue_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.WriteXmlFile(txtXmlDefaultValuePath.Text, ECGFormHelper.DataTypeDefaultValueXml);
         }
 
         private void btnViewXmlDefaultValue_Click(object sender, EventArgs e)
         {
+            ECGFormHelper.OpenFile(txtXmlDefaultValuePath.Text);
         }
 
         private void sfdConfigArchive_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            ECGFormHelper.SaveConfigArchive(this, sfdConfigArchive.FileName);
+            ECGFormHelper.ShowMessage("配置信息已存档：" + sfdConfigArchive.FileName);
         }
 
         private void ofdConfigArchive_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            ECGFormHelper.LoadConfigArchive(this, ofdConfigArchive.FileName);
+            chkSchema.Enabled = chkORMap.Checked;
+            p_blnCodeComment = radCodeComment.Checked;
         }
 
         private void lnkLblDownloadSky_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_3);
         }
 
         private void lnkLblDownloadENet_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_1);
         }
 
         private void lnkLblDownloadNewhua_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_2);
         }
 
         private void lnkLblDownloadDuote_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_4);
         }
 
         private void lnkLblDownloadFeifan_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.SoftCooperate_My_ECG_5);
         }
 
         private void lnkLblDownloadAll_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget(PublicConsts.My_AllProduct);
         }
 
         private void timerShowAD_Tick(object sender, EventArgs e)
         {
+            ECGFormHelper.ShowAD(++p_intShowAD, lnkLblShowAD1, lnkLblShowAD2, tipShowAD1, tipShowAD2, tipShowAD3);
         }
 
         private void timerAD_Synch_Tick(object sender, EventArgs e)
         {
+            //推广为替代实现, 不从网络同步
         }
 
         private void lnkLblShowAD_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget((string)lnkLblShowAD1.Tag);
         }
 
         private void lnkLblShowAD2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            ECGFormHelper.OpenTarget((string)lnkLblShowAD2.Tag);
         }
 
         private void EntitysCodeGenerate4_7_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
+            //返回主窗口(打开本窗口时隐藏), 不退出程序
+            Application.OpenForms["EntitysCodeGenerate4_8"].Show();
         }
     }
 }

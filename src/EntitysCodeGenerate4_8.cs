@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using EntitysCodeGenerate.HelpClass;
 using SelreVik.HelpClass;
@@ -12,7 +11,7 @@ namespace EntitysCodeGenerate
         /// <summary>
         /// Copied once from ECGConsts when the type initializes; later changes there are not seen.
         /// </summary>
-        private static string p_s_ECG_CurrentDirectory = ECGConsts.m_ECG_CurrentDirectory;
+        internal static string p_s_ECG_CurrentDirectory = ECGConsts.m_ECG_CurrentDirectory;
 
         /// <summary>
         /// Shared by every form instance; 500 is only initial capacity, it grows.
@@ -161,7 +160,7 @@ namespace EntitysCodeGenerate
         /// <summary>
         /// 作者/自定义代码头注释: 另一选项的内容, 及当前是否为自定义代码头注释
         /// </summary>
-        string p_strAnnexOther = "//------------------------------------------------------------------------------\r\n// <%EntityComment%>\r\n//------------------------------------------------------------------------------";
+        string p_strAnnexOther = ECGFormHelper.CodeCommentHeader;
         bool p_blnCodeComment = false;
         int p_intShowAD = 0;
 
@@ -170,18 +169,6 @@ namespace EntitysCodeGenerate
             InitializeComponent();
             cmbDbType.SelectedIndex = (int)DataBaseType.Oracle;
             ECGFormHelper.ShowAD(p_intShowAD, lnkLblShowAD1, lnkLblShowAD2, tipShowAD1, tipShowAD2, tipShowAD3);
-        }
-
-        /// <summary>
-        /// 作者与自定义代码头注释间切换 txtAnnex 的内容
-        /// </summary>
-        void SwitchAnnex(bool blnCodeComment)
-        {
-            if (p_blnCodeComment == blnCodeComment) return;
-            p_blnCodeComment = blnCodeComment;
-            string strAnnex = txtAnnex.Text;
-            txtAnnex.Text = p_strAnnexOther;
-            p_strAnnexOther = strAnnex;
         }
 
         private void chkORMap_Click(object sender, EventArgs e)
@@ -198,12 +185,12 @@ namespace EntitysCodeGenerate
 
         private void radCodeComment_CheckedChanged(object sender, EventArgs e)
         {
-            SwitchAnnex(true);
+            ECGFormHelper.SwitchAnnex(txtAnnex, ref p_strAnnexOther, ref p_blnCodeComment, true);
         }
 
         private void radAuthor_CheckedChanged(object sender, EventArgs e)
         {
-            SwitchAnnex(false);
+            ECGFormHelper.SwitchAnnex(txtAnnex, ref p_strAnnexOther, ref p_blnCodeComment, false);
         }
 
         private void lbtnGenerateCode_Click(object sender, EventArgs e)
@@ -283,9 +270,8 @@ namespace EntitysCodeGenerate
 
         private void 版本47ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            //打开4.7版窗口, 主窗口隐藏, 4.7版窗口关闭后再显示
+            //打开4.7版窗口, 主窗口隐藏(4.7版窗口关闭时再显示主窗口)
             EntitysCodeGenerate4_7 frm4_7 = new EntitysCodeGenerate4_7();
-            frm4_7.FormClosed += delegate { this.Show(); };
             this.Hide();
             frm4_7.Show();
         }
@@ -434,15 +420,7 @@ namespace EntitysCodeGenerate
 
         private void radLanguageType_Click(object sender, EventArgs e)
         {
-            //导入的特性及自定义代码头注释随语言切换
-            bool blnVB = radLanguageTypeVB.Checked;
-            foreach (TextBox txt in new TextBox[] { txtImpAttributeEntity, txtImpAttributeEntitys, txtImpAttributeEntityColumn })
-            {
-                txt.Text = blnVB ? txt.Text.Replace("[Serializable]", "<Serializable()> _") : txt.Text.Replace("<Serializable()> _", "[Serializable]");
-            }
-            string strCodeComment = p_blnCodeComment ? txtAnnex.Text : p_strAnnexOther;
-            strCodeComment = blnVB ? Regex.Replace(strCodeComment, "^//", "'", RegexOptions.Multiline) : Regex.Replace(strCodeComment, "^'", "//", RegexOptions.Multiline);
-            if (p_blnCodeComment) txtAnnex.Text = strCodeComment; else p_strAnnexOther = strCodeComment;
+            ECGFormHelper.SwitchLanguage(radLanguageTypeVB.Checked, new TextBox[] { txtImpAttributeEntity, txtImpAttributeEntitys, txtImpAttributeEntityColumn }, txtAnnex, ref p_strAnnexOther, p_blnCodeComment);
         }
 
         private void btnGenerateXmlDefaultValue_Click(object sender, EventArgs e)

@@ -21,7 +21,7 @@ namespace EntitysCodeGenerate.Tests
         // 测试数据库(见 README): 环境变量给出连接字符串, 默认指向本机
         static readonly string MySqlConnect = Environment.GetEnvironmentVariable("ECG_MYSQL") ?? "Server=127.0.0.1;Database=ecg_test;Uid=ecg;Pwd=ecg;SslMode=None";
         static readonly string PgConnect = Environment.GetEnvironmentVariable("ECG_PGSQL") ?? "Host=127.0.0.1;Database=ecg_test;Username=ecg;Password=ecg";
-        const int MySql = 4, SQLite = 6, PostgreSQL = 9, PowerDesigner = 11;
+        internal const int MySql = 4, SQLite = 6, PostgreSQL = 9, PowerDesigner = 11;
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "ecg_" + Guid.NewGuid().ToString("N"));
         readonly string sqliteFile;
@@ -72,7 +72,14 @@ namespace EntitysCodeGenerate.Tests
         /// </summary>
         EntitysCodeGenerate4_8 NewWindow(int dbType)
         {
-            EntitysCodeGenerate4_8 form = new EntitysCodeGenerate4_8();
+            return Prepare(new EntitysCodeGenerate4_8(), dbType);
+        }
+
+        /// <summary>
+        /// 为窗口(4.8 或 4.7, 控件同名)选好数据库类型、连接、输出目录及其映射文件与初始值文件
+        /// </summary>
+        internal T Prepare<T>(T form, int dbType) where T : Form
+        {
             typeof(EntitysCodeGenerate4_8).GetField("p_s_ECG_CurrentDirectory", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
             FormDriver.Get<ComboBox>(form, "cmbDbType").SelectedIndex = dbType;
             FormDriver.Get<TextBox>(form, "txtDbConnect").Text = Connect(dbType);
@@ -85,7 +92,7 @@ namespace EntitysCodeGenerate.Tests
             return form;
         }
 
-        string Output(string file)
+        internal string Output(string file)
         {
             return File.ReadAllText(Path.Combine(dir, "out", file));
         }
@@ -164,11 +171,19 @@ namespace EntitysCodeGenerate.Tests
                 FormDriver.Get<CheckBox>(form, "chkEntityColumn").Checked = true;
                 FormDriver.Click(form, "lbtnGenerateCode_Click");
                 Assert.DoesNotContain("BaseEntity", Output("ecg_user.cs"));
-                Process mcs = Process.Start(new ProcessStartInfo("mcs", "-target:library -out:" + Path.Combine(dir, "entity.dll") + " " + Path.Combine(dir, "out", "ecg_user.cs")) { UseShellExecute = false, RedirectStandardOutput = true });
-                string log = mcs.StandardOutput.ReadToEnd();
-                mcs.WaitForExit();
-                Assert.True(mcs.ExitCode == 0, log);
+                AssertCompiles("ecg_user.cs");
             }
+        }
+
+        /// <summary>
+        /// 生成的 C# 文件只依框架即可编译
+        /// </summary>
+        internal void AssertCompiles(string file)
+        {
+            Process mcs = Process.Start(new ProcessStartInfo("mcs", "-target:library -out:" + Path.Combine(dir, "entity.dll") + " " + Path.Combine(dir, "out", file)) { UseShellExecute = false, RedirectStandardOutput = true });
+            string log = mcs.StandardOutput.ReadToEnd();
+            mcs.WaitForExit();
+            Assert.True(mcs.ExitCode == 0, log);
         }
 
         [Fact]

@@ -15,6 +15,7 @@ namespace EntitysCodeGenerate.Tests
         readonly EntitysCodeGenerate4_8 form = new EntitysCodeGenerate4_8();
         readonly List<string> messages = new List<string>(), opened = new List<string>();
         readonly string dir = Path.Combine(Path.GetTempPath(), "ecg4_" + Guid.NewGuid().ToString("N"));
+        readonly Action<string> showMessage = ECGFormHelper.ShowMessage, openTarget = ECGFormHelper.OpenTarget;
 
         public MainWindowTests()
         {
@@ -26,6 +27,9 @@ namespace EntitysCodeGenerate.Tests
         {
             form.Dispose();
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            // 还原提示与打开, 其后的测试经真实的消息框读取提示
+            ECGFormHelper.ShowMessage = showMessage;
+            ECGFormHelper.OpenTarget = openTarget;
         }
 
         T Get<T>(string name) { return FormDriver.Get<T>(form, name); }
