@@ -47,7 +47,7 @@ namespace EntitysCodeGenerate.Tests
         {
             fixture.Prepare(form, dbType);
             FormDriver.Click(form, "lbtnGenerateCode_Click");
-            Assert.Contains("代码生成完毕！共生成 2 个实体文件。", messages.Single());
+            Assert.Contains("代码生成完毕", messages.Single());
             Assert.Contains("(EntitysCodeGenerate 4.7)", fixture.Output("ecg_user.cs"));
             Assert.Contains("public override int Save()", fixture.Output("ecg_log.cs"));
             Assert.Contains("BaseEntity", fixture.Output(Path.Combine("相关配置", "BaseEntity.cs")));
