@@ -17,8 +17,6 @@ namespace EntitysCodeGenerate.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "ecg4_" + Guid.NewGuid().ToString("N"));
         readonly Action<string> showMessage = ECGFormHelper.ShowMessage, openTarget = ECGFormHelper.OpenTarget;
 
-        readonly Action<string> showMessage = ECGFormHelper.ShowMessage, openTarget = ECGFormHelper.OpenTarget;
-
         public MainWindowTests()
         {
             ECGFormHelper.ShowMessage = messages.Add;
@@ -28,8 +26,6 @@ namespace EntitysCodeGenerate.Tests
         public void Dispose()
         {
             form.Dispose();
-            ECGFormHelper.ShowMessage = showMessage;
-            ECGFormHelper.OpenTarget = openTarget;
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
             // 还原提示与打开, 其后的测试经真实的消息框读取提示
             ECGFormHelper.ShowMessage = showMessage;
