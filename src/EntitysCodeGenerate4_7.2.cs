@@ -1889,7 +1889,6 @@ namespace EntitysCodeGenerate
             return DbTypeToCSharpType;
         }
         
-	
 
         /// <summary>
         /// 作者/自定义代码头注释: 另一选项的内容, 及当前是否为自定义代码头注释
@@ -2222,5 +2221,5 @@ namespace EntitysCodeGenerate
             //返回主窗口(打开本窗口时隐藏), 不退出程序
             Application.OpenForms["EntitysCodeGenerate4_8"].Show();
         }
-    }
+	}
 }
