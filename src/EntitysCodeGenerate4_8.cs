@@ -140,15 +140,11 @@ namespace EntitysCodeGenerate
         }
 
         /// <summary>
-        /// 列的基类型(映射文件的键)：去掉长度等括号部分；Oracle 有小数位的 NUMBER 为 NUMBER_小数位
+        /// 列在映射文件中的键：读到的列类型原样，含括号部分(如 NUMBER(10,2)、numeric(10,2))；Oracle 有小数位的 NUMBER 为 NUMBER_小数位
         /// </summary>
         private static string GetColumnBaseType(DataBaseType dbType, DataRow drColumn)
         {
             string strDataType = drColumn["data_type"].ToString().Trim();
-            if (strDataType.IndexOf('(') > 0)
-            {
-                strDataType = strDataType.Substring(0, strDataType.IndexOf('(')).Trim();
-            }
             if (dbType == DataBaseType.Oracle && strDataType == "NUMBER" && drColumn["data_scale"].ToString() != "")
             {
                 strDataType += "_" + drColumn["data_scale"];

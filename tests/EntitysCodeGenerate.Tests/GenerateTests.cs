@@ -149,6 +149,8 @@ namespace EntitysCodeGenerate.Tests
                 Assert.Matches(@"\[DataObjectField\(true\)\]\s*public Int32 id", code);
                 Assert.Matches(@"\[DataObjectField\(false\)\]\s*public string user_name", code);
                 Assert.Contains("private string _user_name = string.Empty;", code);
+                // 映射的键为读到的列类型原样: NUMBER(10,2)、numeric(10,2) 各有其键
+                Assert.Matches(@"\[DataObjectField\(false\)\]\s*public decimal amount", code);
                 Assert.Contains("Description(\"主键:id\")", code);
                 Assert.Contains("public ecg_user(object keyValue)", code);
                 Assert.Contains("public override int Save()", code);
