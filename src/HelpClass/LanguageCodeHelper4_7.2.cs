@@ -17,6 +17,7 @@ namespace EntitysCodeGenerate.HelpClass
         internal string GetEntityORMap(string strEntityTableName)
         {
             string strResult = "";
+            string strNewEntityName = p_strEntityPrefix + strEntityTableName + p_strEntityPostfix;
             if (p_blnChkORMap)
             {
                 if (p_languageType == SelreVik.HelpClass.LanguageType.VB)
@@ -31,7 +32,7 @@ namespace EntitysCodeGenerate.HelpClass
         ''' <returns>先Delete后Insert并返回受影响的行数</returns>
         Public Overrides Function DelInsert() As Integer
             Dim ormap As New ORMap(Of BaseEntity)(Me) " + @"
-            Return ormap.DelInsert(New " + strEntityTableName + @"())
+            Return ormap.DelInsert(New " + strNewEntityName + @"())
         End Function
         ''' <summary>
         ''' 先Delete后Insert 插入所有字段,其中若与实体字段初始值相同则置该字段为空
@@ -39,7 +40,7 @@ namespace EntitysCodeGenerate.HelpClass
         ''' <returns>先Delete后Insert并返回受影响的行数</returns>
         Public Overrides Function DelInsertEx() As Integer
             Dim ormap As New ORMap(Of BaseEntity)(Me) " + @"
-            Return ormap.DelInsertEx(New " + strEntityTableName + @"())
+            Return ormap.DelInsertEx(New " + strNewEntityName + @"())
         End Function
         #End Region 
 
@@ -52,7 +53,7 @@ namespace EntitysCodeGenerate.HelpClass
         @"
             Dim ormap As New ORMap(Of BaseEntity)(Me) " +
         @"
-            Return ormap.Insert(New " + strEntityTableName + @"()) 
+            Return ormap.Insert(New " + strNewEntityName + @"()) 
         End Function 
         #End Region 
 
@@ -64,7 +65,7 @@ namespace EntitysCodeGenerate.HelpClass
         Public Overrides Function Update() As Integer" +
         @"
             Dim ormap As New ORMap(Of BaseEntity)(Me) " + @"
-            Return ormap.Update(New " + strEntityTableName + @"()) 
+            Return ormap.Update(New " + strNewEntityName + @"()) 
         End Function 
         #End Region 
 
@@ -76,19 +77,19 @@ namespace EntitysCodeGenerate.HelpClass
         Public Overrides Function Save() As Integer " +
         @"
             Dim ormap As New ORMap(Of BaseEntity)(Me) " + @"
-            Return ormap.Save1(New " + strEntityTableName + @"()) 
+            Return ormap.Save1(New " + strNewEntityName + @"()) 
         End Function 
         #End Region 
 
-        #Region ""Public " + strEntityTableName + @" GetEntity 获取实体信息""
+        #Region ""Public " + strNewEntityName + @" GetEntity 获取实体信息""
         ''' <summary>
         ''' 通过实体映射及主键值获取表中一条数据信息
         ''' </summary>
         ''' <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        Public Function GetEntity() As " + strEntityTableName + @" " +
+        Public Function GetEntity() As " + strNewEntityName + @" " +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.GetEntity(), " + strEntityTableName + @")
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.GetEntity(), " + strNewEntityName + @")
         End Function " +
         @"
         ''' <summary>
@@ -97,10 +98,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' <param name=""dbCore"">数据库访问核心类DbCore实例</param>
         ''' <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
         Public Function " +
-        @" GetEntity(ByVal dbCore As DbCore) AS " + strEntityTableName + @" " +
+        @" GetEntity(ByVal dbCore As DbCore) AS " + strNewEntityName + @" " +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.GetEntity(dbCore), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.GetEntity(dbCore), " + strNewEntityName + @") " +
         @"
         End Function
         ''' <summary>
@@ -108,11 +109,11 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""hash"">获取实体信息的条件值</param>
         ''' <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        Public Function GetEntity(ByVal hash As Hashtable) As " + strEntityTableName + @"" +
+        Public Function GetEntity(ByVal hash As Hashtable) As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(New " + strEntityTableName + @"(), New " +
-            strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.GetEntity(hash), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(New " + strNewEntityName + @"(), New " +
+            strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.GetEntity(hash), " + strNewEntityName + @") " +
         @"
         End Function " +
         @"
@@ -121,11 +122,11 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""list"">获取实体信息的条件值</param>
         ''' <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        Public Function GetEntity(ByVal list As ListDictionary) As " + strEntityTableName + @"" +
+        Public Function GetEntity(ByVal list As ListDictionary) As " + strNewEntityName + @"" +
         @"
             Dim ormap As New ORMap(Of BaseEntity)(New " + 
-            strEntityTableName + @"(), New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.GetEntity(list), " + strEntityTableName + @") 
+            strNewEntityName + @"(), New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.GetEntity(list), " + strNewEntityName + @") 
         End Function " +
         @"
         #End Region 
@@ -138,9 +139,9 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""entityCondition"">更新或插入的实体唯一条件</param>
         ''' <returns>执行更新或插入数据操作并返回受影响的行数</returns>
-        Public Function SaveByEntityCondition(ByVal entityCondition As " + strEntityTableName + @") As Integer " +
+        Public Function SaveByEntityCondition(ByVal entityCondition As " + strNewEntityName + @") As Integer " +
         @"
-            Dim entity As New " + strEntityTableName + @"() " +
+            Dim entity As New " + strNewEntityName + @"() " +
         @"
             Dim ormap As New ORMap(Of BaseEntity)(Me, entity) " + @"
             Return ormap.SaveByAny(entity, entityCondition) 
@@ -153,10 +154,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' 通过实体信息并与实体初始值的比较，凡与初始值比较不同的值作为实体的获取条件，返回相应的一条实体信息
         ''' </summary>
         ''' <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条),没有返回为null</returns>
-        Public Function GetEntityByEntityCondition() As " + strEntityTableName + @"" +
+        Public Function GetEntityByEntityCondition() As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.GetEntityByAny(), " + strEntityTableName + @") " + @"
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.GetEntityByAny(), " + strNewEntityName + @") " + @"
         End Function 
         #End Region 
 
@@ -168,10 +169,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""xmlString"">与持久化实体信息相对应Xml格式的文本信息</param>
         ''' <returns>返回对应的实体信息</returns>
-        Public Overloads Function FromXml(ByVal xmlString As String) As " + strEntityTableName + @"" +
+        Public Overloads Function FromXml(ByVal xmlString As String) As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.FromXml(xmlString), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.FromXml(xmlString), " + strNewEntityName + @") " +
         @"
         End Function
         ''' <summary>
@@ -179,10 +180,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""filename"">文件的 URL，该文件包含要加载的 XML 文档。URL 既可以是本地文件，也可以是 HTTP URL（Web 地址）。</param>
         ''' <returns>实例化该实体信息并与持久化实体信息相对应xmlString文本信息一致</returns>
-        Public Overloads Function FromXmlFile(ByVal filename As String) As " + strEntityTableName + @"" +
+        Public Overloads Function FromXmlFile(ByVal filename As String) As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.FromXmlFile(filename), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.FromXmlFile(filename), " + strNewEntityName + @") " +
         @"
         End Function
         #End Region
@@ -193,10 +194,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""entityString"">与持久化实体信息相对应的字符串拼接文本信息</param>
         ''' <returns>返回对应的实体信息</returns>
-        Public Function FromString(ByVal entityString As String) As " + strEntityTableName + @"" +
+        Public Function FromString(ByVal entityString As String) As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.FromEntityString(entityString), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.FromEntityString(entityString), " + strNewEntityName + @") " +
         @"
         End Function
         #End Region
@@ -207,10 +208,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""jsonString"">JSON格式的实体信息</param>
         ''' <returns>返回实例化后的实体信息并与JSON格式文本信息保持一致</returns>
-        Public Function FromJSON(ByVal jsonString As String) As " + strEntityTableName + @"" +
+        Public Function FromJSON(ByVal jsonString As String) As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.FromJSON(jsonString), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.FromJSON(jsonString), " + strNewEntityName + @") " +
         @"
         End Function
         ''' <summary>
@@ -219,10 +220,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' <param name=""jsonString"">Json格式的实体文本信息</param>
         ''' <param name=""formatting"">Json格式设置选项</param>
         ''' <returns>返回实例化后的实体信息并与JSON文本信息保持一致</returns>
-        Public Function FromJson(ByVal jsonString As String, ByVal formatting As System.Database.Provider.JsonFormatting) As " + strEntityTableName + @"" +
+        Public Function FromJson(ByVal jsonString As String, ByVal formatting As System.Database.Provider.JsonFormatting) As " + strNewEntityName + @"" +
         @"
-            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"()) " + @"
-            Return TryCast(ormap.FromJson(jsonString, formatting), " + strEntityTableName + @") " +
+            Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"()) " + @"
+            Return TryCast(ormap.FromJson(jsonString, formatting), " + strNewEntityName + @") " +
         @"
         End Function
         #End Region
@@ -233,10 +234,10 @@ namespace EntitysCodeGenerate.HelpClass
         ''' </summary>
         ''' <param name=""dr"">与实体信息相对应的 DataRow</param>
         ''' <returns>返回实例化后的实体信息并与 DataRow 信息一致</returns>
-        Public Function FromDataRow(ByVal dr As System.Data.DataRow) As " + strEntityTableName + @"" +
+        Public Function FromDataRow(ByVal dr As System.Data.DataRow) As " + strNewEntityName + @"" +
         @"
-	        Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strEntityTableName + @"())" + @"
-	        Return TryCast(ormap.FromDataRow(dr), " + strEntityTableName + @")" +
+	        Dim ormap As New ORMap(Of BaseEntity)(Me, New " + strNewEntityName + @"())" + @"
+	        Return TryCast(ormap.FromDataRow(dr), " + strNewEntityName + @")" +
         @"
         End Function
         #End Region
@@ -255,7 +256,7 @@ namespace EntitysCodeGenerate.HelpClass
         public override int DelInsert()
         {
             ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this);
-            return ormap.DelInsert(new " + strEntityTableName + @"());
+            return ormap.DelInsert(new " + strNewEntityName + @"());
         }
         /// <summary>
         /// 先Delete后Insert 插入所有字段,其中若与实体字段初始值相同则置该字段为空
@@ -264,7 +265,7 @@ namespace EntitysCodeGenerate.HelpClass
         public override int DelInsertEx()
         {
             ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this);
-            return ormap.DelInsertEx(new " + strEntityTableName + @"());
+            return ormap.DelInsertEx(new " + strNewEntityName + @"());
         }
         #endregion
 
@@ -276,7 +277,7 @@ namespace EntitysCodeGenerate.HelpClass
         public override int Insert()
         {
             ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this);
-            return ormap.Insert(new " + strEntityTableName + @"());
+            return ormap.Insert(new " + strNewEntityName + @"());
         }
         #endregion
 
@@ -288,7 +289,7 @@ namespace EntitysCodeGenerate.HelpClass
         public override int Update()
         {
             ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this);
-            return ormap.Update(new " + strEntityTableName + @"());
+            return ormap.Update(new " + strNewEntityName + @"());
         }
         #endregion
 
@@ -300,51 +301,51 @@ namespace EntitysCodeGenerate.HelpClass
         public override int Save()
         {
             ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this);
-            return ormap.Save1(new " + strEntityTableName + @"());
+            return ormap.Save1(new " + strNewEntityName + @"());
         }
         #endregion
 
-        #region public " + strEntityTableName + @" GetEntity 获取实体信息
+        #region public " + strNewEntityName + @" GetEntity 获取实体信息
         /// <summary>
         /// 通过实体映射及主键值获取表中一条数据信息
         /// </summary>
         /// <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        public " + strEntityTableName + @" GetEntity()
+        public " + strNewEntityName + @" GetEntity()
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.GetEntity() as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.GetEntity() as " + strNewEntityName + @";
         }
         /// <summary>
         /// 通过实体映射及主键值获取表中一条数据信息
         /// </summary>
         /// <param name=""dbCore"">数据库访问核心类DbCore实例</param>
         /// <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        public " + strEntityTableName + @" GetEntity(DbCore dbCore)
+        public " + strNewEntityName + @" GetEntity(DbCore dbCore)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.GetEntity(dbCore) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.GetEntity(dbCore) as " + strNewEntityName + @";
         }
         /// <summary>
         /// 通过Hashtable键值实体条件获取表中一条数据信息
         /// </summary>
         /// <param name=""hash"">获取实体信息的条件值</param>
         /// <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        public " + strEntityTableName + @" GetEntity(Hashtable hash)
+        public " + strNewEntityName + @" GetEntity(Hashtable hash)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(new " + strEntityTableName + @"(), " +
-                "new " + strEntityTableName + @"());
-            return ormap.GetEntity(hash) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(new " + strNewEntityName + @"(), " +
+                "new " + strNewEntityName + @"());
+            return ormap.GetEntity(hash) as " + strNewEntityName + @";
         }
         /// <summary>
         /// 根据ListDictitionary键值实体条件值获取实体信息,通常包含 10 个或 10 个以下项的集合,建议这时使用
         /// </summary>
         /// <param name=""list"">获取实体信息的条件值</param>
         /// <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条)，没有为null</returns>
-        public " + strEntityTableName + @" GetEntity(ListDictionary list)
+        public " + strNewEntityName + @" GetEntity(ListDictionary list)
         {;
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(new " + strEntityTableName + @"(), " +
-                "new " + strEntityTableName + @"());
-            return ormap.GetEntity(list) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(new " + strNewEntityName + @"(), " +
+                "new " + strNewEntityName + @"());
+            return ormap.GetEntity(list) as " + strNewEntityName + @";
         }
         #endregion
 
@@ -356,75 +357,75 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         /// <param name=""entityCondition"">更新或插入的实体唯一条件</param>
         /// <returns>执行更新或插入数据操作并返回受影响的行数</returns>
-        public int SaveByEntityCondition(" + strEntityTableName + @" entityCondition)
+        public int SaveByEntityCondition(" + strNewEntityName + @" entityCondition)
         {
-            " + strEntityTableName + @" entity = new " + strEntityTableName + @"();
+            " + strNewEntityName + @" entity = new " + strNewEntityName + @"();
             ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, entity);
             return ormap.SaveByAny(entity, entityCondition);
         }
         #endregion
 
-        #region public " + strEntityTableName + @" GetEntityByEntityCondition 通过实体值获取一条实体信息
+        #region public " + strNewEntityName + @" GetEntityByEntityCondition 通过实体值获取一条实体信息
         /// <summary>
         /// 用于没有主键表的辅助方法，有主键表的建议使用GetEntity()
         /// 通过实体信息并与实体初始值的比较，凡与初始值比较不同的值作为实体的获取条件，返回相应的一条实体信息
         /// </summary>
         /// <returns>返回类型为 Entity 单条实体信息(若符合条件的记录多条，则返回第一条),没有返回为null</returns>
-        public " + strEntityTableName + @" GetEntityByEntityCondition()
+        public " + strNewEntityName + @" GetEntityByEntityCondition()
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.GetEntityByAny() as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.GetEntityByAny() as " + strNewEntityName + @";
         }
         #endregion
 
         #endregion
 
-        #region public " + strEntityTableName + @" FromXml 相关Xml操作
+        #region public " + strNewEntityName + @" FromXml 相关Xml操作
         /// <summary>
         /// 通过与持久化实体信息相对应Xml格式的文本信息实例化到该实体信息
         /// </summary>
         /// <param name=""xmlString"">与持久化实体信息相对应Xml格式的文本信息</param>
         /// <returns>返回对应的实体信息</returns>
-        public " + strEntityTableName + @" FromXml(string xmlString)
+        public " + strNewEntityName + @" FromXml(string xmlString)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.FromXml(xmlString) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.FromXml(xmlString) as " + strNewEntityName + @";
         }
         /// <summary>
         /// 通过与持久化实体信息相对应Xml格式的文本信息实例化到该实体信息
         /// </summary>
         /// <param name=""filename"">文件的 URL，该文件包含要加载的 XML 文档。URL 既可以是本地文件，也可以是 HTTP URL（Web 地址）。</param>
         /// <returns>实例化该实体信息并与持久化实体信息相对应xmlString文本信息一致</returns>
-        public " + strEntityTableName + @" FromXmlFile(string filename)
+        public " + strNewEntityName + @" FromXmlFile(string filename)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.FromXmlFile(filename) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.FromXmlFile(filename) as " + strNewEntityName + @";
         }
         #endregion
 
-        #region public " + strEntityTableName + @" FromString 通过与持久化实体信息相对应的字符串拼接文本信息实例化到该实体信息
+        #region public " + strNewEntityName + @" FromString 通过与持久化实体信息相对应的字符串拼接文本信息实例化到该实体信息
         /// <summary>
         /// 通过与持久化实体信息相对应的字符串拼接文本信息实例化到该实体信息
         /// </summary>
         /// <param name=""entityString"">与持久化实体信息相对应的字符串拼接文本信息</param>
         /// <returns>返回对应的实体信息</returns>
-        public " + strEntityTableName + @" FromString(string entityString)
+        public " + strNewEntityName + @" FromString(string entityString)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.FromEntityString(entityString) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.FromEntityString(entityString) as " + strNewEntityName + @";
         }
         #endregion
 
-        #region public " + strEntityTableName + @" FromJSON 通过与持久化实体信息相对应的JSON格式信息实例化到该实体信息
+        #region public " + strNewEntityName + @" FromJSON 通过与持久化实体信息相对应的JSON格式信息实例化到该实体信息
         /// <summary>
         /// 通过与持久化实体信息相对应的JSON格式文本信息实例化到该实体信息
         /// </summary>
         /// <param name=""jsonString"">JSON格式的实体信息</param>
         /// <returns>返回实例化后的实体信息并与JSON格式文本信息保持一致</returns>
-        public " + strEntityTableName + @" FromJSON(string jsonString)
+        public " + strNewEntityName + @" FromJSON(string jsonString)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.FromJSON(jsonString) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.FromJSON(jsonString) as " + strNewEntityName + @";
         }
         /// <summary>
         /// 通过与持久化实体信息相对应的Json文本信息实例化到该实体信息
@@ -432,29 +433,28 @@ namespace EntitysCodeGenerate.HelpClass
         /// <param name=""jsonString"">Json格式的实体文本信息</param>
         /// <param name=""formatting"">Json格式设置选项</param>
         /// <returns>返回实例化后的实体信息并与JSON文本信息保持一致</returns>
-        public " + strEntityTableName + @" FromJson(string jsonString, System.Database.Provider.JsonFormatting formatting)
+        public " + strNewEntityName + @" FromJson(string jsonString, System.Database.Provider.JsonFormatting formatting)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.FromJson(jsonString, formatting) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.FromJson(jsonString, formatting) as " + strNewEntityName + @";
         }
         #endregion
 
-        #region public " + strEntityTableName + @" FromDataRow 通过与实体信息相对应的 DataRow 实例化到实体信息
+        #region public " + strNewEntityName + @" FromDataRow 通过与实体信息相对应的 DataRow 实例化到实体信息
         /// <summary>
         /// 通过与实体信息相对应的 DataRow 实例化到实体信息
         /// </summary>
         /// <param name=""dr"">与实体信息相对应的 DataRow</param>
         /// <returns>返回实例化后的实体信息并与 DataRow 信息一致</returns>
-        public " + strEntityTableName + @" FromDataRow(System.Data.DataRow dr)
+        public " + strNewEntityName + @" FromDataRow(System.Data.DataRow dr)
         {
-            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strEntityTableName + @"());
-            return ormap.FromDataRow(dr) as " + strEntityTableName + @";
+            ORMap<BaseEntity> ormap = new ORMap<BaseEntity>(this, new " + strNewEntityName + @"());
+            return ormap.FromDataRow(dr) as " + strNewEntityName + @";
         }
         #endregion
 ";
                 }
             }
-            string strNewEntityName = p_strEntityPrefix + strEntityTableName + p_strEntityPostfix;
             return strResult + this.GetImpEntityMethod(strEntityTableName, strNewEntityName);
         }
 

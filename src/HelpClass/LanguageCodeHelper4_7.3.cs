@@ -144,9 +144,9 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         internal void GenerateCodeEndSet(SelreVik.HelpClass.DataBaseType dbType, string sourceFileDirectory, string destFileDirectory)
         {
-            // Backslashes are trimmed from both ends of the destination before the subfolder name
-            // is appended, so a trailing separator does not double up.
-            string strOUtPath = destFileDirectory.Trim('\\') + "\\相关配置";
+            // Trailing backslashes are trimmed from the destination before the subfolder name is
+            // appended, so a trailing separator does not double up.
+            string strOUtPath = destFileDirectory.TrimEnd('\\') + "\\相关配置";
             // The base entity file and the libraries are written only when the ORM option is on.
             // Every copy overwrites, so repeated generation replaces the earlier files.
             if (this.p_blnChkORMap)
@@ -212,7 +212,8 @@ namespace EntitysCodeGenerate.HelpClass
         private string GetEntityConstructWithKey(string strTableComment, string strEntityTableName, string strEntityKey)
         {
             // Returns an empty string unless the ORM option is on and a key string is given. The
-            // constructor is built from the text after the first ':' up to the first '"'.
+            // constructor is built from the text after the first ':' up to the first '"'; without
+            // that '"' there is no key part.
             string strResult = "";
             if (!this.p_blnChkORMap || string.IsNullOrEmpty(strEntityKey))
             {
@@ -227,7 +228,7 @@ namespace EntitysCodeGenerate.HelpClass
             }
             strEntityKey = arrKey[1];
             int index = strEntityKey.IndexOf('"');
-            strEntityKey = strEntityKey.Substring(0, index);
+            strEntityKey = index < 0 ? "" : strEntityKey.Substring(0, index);
 
             if (!string.IsNullOrEmpty(strEntityKey))
             {

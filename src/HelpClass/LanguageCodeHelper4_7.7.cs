@@ -744,7 +744,7 @@ namespace EntitysCodeGenerate.HelpClass
                     "        ''' <param name=\"colName2\">排序字段2</param>\r\n" +
                     "        ''' <param name=\"order2\">排序方向2</param>\r\n" +
                     "        ''' <returns>返回符合排序条件数据表的信息</returns>\r\n" +
-                    "        Public Function GetDataTable(ByVal colName1 AS String,ByVal order1 AS OrderDirection, ByVal colName2 AS String,ByVal order2 AS OrderDirection)" +
+                    "        Public Function GetDataTable(ByVal colName1 AS String,ByVal order1 AS OrderDirection, ByVal colName2 AS String,ByVal order2 AS OrderDirection) AS DataTable" +
                     "\r\n            Dim ormap As New ORMap(Of BaseEntity)(Me) " +
                     "\r\n            Return ormap.GetDataTable(colName1, order1, colName2, order2)" +
                     "\r\n        End Function " +
@@ -1137,7 +1137,7 @@ namespace EntitysCodeGenerate.HelpClass
                     "\r\n                Case \"System.Boolean\":" +
                     "\r\n                    Return System.Data.DbType.Boolean" +
                     "\r\n                Case \"System.Char\":" +
-                    "\r\n                    Return System.Data.DbType.Byte" +
+                    "\r\n                    Return System.Data.DbType.StringFixedLength" +
                     "\r\n                Case \"System.DateTime\":" +
                     "\r\n                    Return System.Data.DbType.DateTime" +
                     "\r\n                Case \"System.Decimal\":" +
@@ -2278,7 +2278,7 @@ namespace EntitysCodeGenerate.HelpClass
                     "\r\n                case \"System.Boolean\":" +
                     "\r\n                    return System.Data.DbType.Boolean;" +
                     "\r\n                case \"System.Char\":" +
-                    "\r\n                    return System.Data.DbType.Byte;" +
+                    "\r\n                    return System.Data.DbType.StringFixedLength;" +
                     "\r\n                case \"System.DateTime\":" +
                     "\r\n                    return System.Data.DbType.DateTime;" +
                     "\r\n                case \"System.Decimal\":" +

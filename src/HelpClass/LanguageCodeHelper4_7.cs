@@ -281,7 +281,7 @@ namespace EntitysCodeGenerate.HelpClass
                 // The custom header text must contain the "<%EntityComment%>" placeholder for the
                 // table comment to appear. Without it, the header is copied unchanged.
                 strReturnValue = strCustomCodeCommentHeader.Replace("<%EntityComment%>",
-                    "实体 "+ strTableComment.Replace("\n", "\n    /// ").Replace("\t", ""))
+                    "实体 "+ strTableComment.Replace("\n", "\n    ''' ").Replace("\t", ""))
                  + "\r\n'此代码由 " + p_strECGChineseName + "(EntitysCodeGenerate " + p_strECGVersion + ")自动生成。\r\n"
 
                  + "\r\nImports System"
@@ -296,7 +296,7 @@ namespace EntitysCodeGenerate.HelpClass
                  + "\r\n\t''' 实体 " + strTableComment.Replace("\n", "\n    ''' ").Replace("\t", "")
                  + "\r\n\t''' </summary>"
                  + "\r\n\t<" + strClassPrimaryFields + "> _ "
-                 + GetImpAttributeEntity(strEntityName, strEntityName)
+                 + GetImpAttributeEntity(strEntityTableName, strEntityName)
                  + "\r\n\tPublic " + strPartial + "Class " + strEntityName + GetBaseEntityUsing()
                  + "\r\n        #Region \"构造函数\""
                  + "\r\n        ''' <summary>"
@@ -335,7 +335,7 @@ namespace EntitysCodeGenerate.HelpClass
                     + "\r\n\t/// 实体 " + strTableComment.Replace("\n", "\n    /// ").Replace("\t", "")
                     + "\r\n\t/// </summary>"
                     + "\r\n\t[" + strClassPrimaryFields + "]"
-                    + GetImpAttributeEntity(strEntityName, strEntityName)
+                    + GetImpAttributeEntity(strEntityTableName, strEntityName)
                     + "\r\n\tpublic " + strPartial + "class " + strEntityName + GetBaseEntityUsing()
                     + "\r\n\t{"
                     + "\r\n        #region 构造函数"

@@ -130,9 +130,9 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         internal void GenerateCodeEndSet(DataBaseType dbType, string sourceFileDirectory, string destFileDirectory)
         {
-            // Backslashes are trimmed from both ends of the output path before the subfolder is
+            // Trailing backslashes are trimmed from the output path before the subfolder is
             // appended, so a trailing separator does not double up.
-            string csharpDestFileDirectory = destFileDirectory.Trim('\\') + "\\相关配置";
+            string csharpDestFileDirectory = destFileDirectory.TrimEnd('\\') + "\\相关配置";
             if (this.p_blnChkORMap)
             {
                 OtherClass.WriteFile(csharpDestFileDirectory, "BaseEntity" + GetEntityFileExtensionName(), this.GetBaseEntityFile(), Encoding.UTF8);
@@ -201,11 +201,10 @@ namespace EntitysCodeGenerate.HelpClass
                 return result;
 
             strEntityKey = strs[1];
-            // The key name is the text between the first colon and the next double quote. That
-            // part must contain a quote, or Substring is given -1 and throws. For example, k:ID"
-            // gives ID.
+            // The key name is the text between the first colon and the next double quote; without
+            // that quote there is no key part. For example, k:ID" gives ID.
             int idx = strEntityKey.IndexOf('"');
-            strEntityKey = strEntityKey.Substring(0, idx);
+            strEntityKey = idx < 0 ? "" : strEntityKey.Substring(0, idx);
             if (!string.IsNullOrEmpty(strEntityKey))
             {
                 // Surrounding spaces go first, then commas at either end, so k: ID," still gives

@@ -723,7 +723,7 @@ Namespace " + this.p_strEntityNamespace + @"
         ''' <param name=""colName2"">排序字段2</param>
         ''' <param name=""order2"">排序方向2</param>
         ''' <returns>返回符合排序条件数据表的信息</returns>
-        Public Function GetDataTable(ByVal colName1 AS String,ByVal order1 AS OrderDirection, ByVal colName2 AS String,ByVal order2 AS OrderDirection)
+        Public Function GetDataTable(ByVal colName1 AS String,ByVal order1 AS OrderDirection, ByVal colName2 AS String,ByVal order2 AS OrderDirection) AS DataTable
             Dim ormap As New ORMap(Of BaseEntity)(Me) 
             Return ormap.GetDataTable(colName1, order1, colName2, order2)
         End Function 
@@ -1072,7 +1072,7 @@ Namespace " + this.p_strEntityNamespace + @"
                 Case ""System.Boolean"":
                     Return System.Data.DbType.Boolean
                 Case ""System.Char"":
-                    Return System.Data.DbType.Byte
+                    Return System.Data.DbType.StringFixedLength
                 Case ""System.DateTime"":
                     Return System.Data.DbType.DateTime
                 Case ""System.Decimal"":
@@ -1174,7 +1174,7 @@ namespace " + this.p_strEntityNamespace + @"
         /// 设置数据库连接字符串,设置后该基类下的子类实体的数据库连接都将会改变
         /// </summary>
         /// <param name=""connectStr"">数据库连接字符串</param>
-        public void SetConnectionString(string connectStr)
+        public static void SetConnectionString(string connectStr)
         {
             connectString = connectStr;
         }
@@ -2146,7 +2146,7 @@ namespace " + this.p_strEntityNamespace + @"
                 case ""System.Boolean"":
                     return System.Data.DbType.Boolean;
                 case ""System.Char"":
-                    return System.Data.DbType.Byte;
+                    return System.Data.DbType.StringFixedLength;
                 case ""System.DateTime"":
                     return System.Data.DbType.DateTime;
                 case ""System.Decimal"":

@@ -247,7 +247,7 @@ namespace EntitysCodeGenerate.HelpClass
                 // The custom header text is copied as given, and only the <%EntityComment%>
                 // placeholder is replaced with the table comment. strCustomCodeCommentHeader must
                 // not be null.
-                sFileHeader = strCustomCodeCommentHeader.Replace("<%EntityComment%>", "实体 " + strTableComment.Replace("\n", "\n    /// ").Replace("\t", "")) +
+                sFileHeader = strCustomCodeCommentHeader.Replace("<%EntityComment%>", "实体 " + strTableComment.Replace("\n", "\n    ''' ").Replace("\t", "")) +
                                     "\r\n'此代码由 "+this.p_strECGChineseName+"(EntitysCodeGenerate "+this.p_strECGVersion+")自动生成。"+
                                     "\r\n" +
                                     "\r\nImports System" +
@@ -261,7 +261,7 @@ namespace EntitysCodeGenerate.HelpClass
                                     "\r\n\t''' 实体 " + strTableComment.Replace("\n", "\n    ''' ").Replace("\t", "") +
                                     "\r\n\t''' </summary>" +
                                     "\r\n\t<" + strClassPrimaryFields + "> _ " +
-                                    this.GetImpAttributeEntity(strEntityName, strEntityName) +
+                                    this.GetImpAttributeEntity(strEntityTableName, strEntityName) +
                                     "\r\n\tPublic " + sParColPartial + "Class " + strEntityName + this.GetBaseEntityUsing() +
                                     "\r\n        #Region \"构造函数\"" +
                                     "\r\n        ''' <summary>" +
@@ -294,7 +294,7 @@ namespace EntitysCodeGenerate.HelpClass
                                     "\r\n\t/// 实体 " + strTableComment.Replace("\n", "\n    /// ").Replace("\t", "") +
                                     "\r\n\t/// </summary>" +
                                     "\r\n\t[" + strClassPrimaryFields + "]" +
-                                    this.GetImpAttributeEntity(strEntityName, strEntityName) +
+                                    this.GetImpAttributeEntity(strEntityTableName, strEntityName) +
                                     "\r\n\tpublic " + sParColPartial + "class " + strEntityName + this.GetBaseEntityUsing() +
                                     "\r\n\t{" +
                                     "\r\n        #region 构造函数" +

@@ -32,14 +32,14 @@ namespace EntitysCodeGenerate.Tests
             {
                 conn.Open();
                 new MySqlCommand(@"DROP TABLE IF EXISTS ecg_user, ecg_log;
-                    CREATE TABLE ecg_user (id INT NOT NULL PRIMARY KEY COMMENT '用户编号', user_name VARCHAR(50) COMMENT '用户名', amount DECIMAL(10,2), avatar VARBINARY(16)) COMMENT='用户表';
+                    CREATE TABLE ecg_user (id INT NOT NULL PRIMARY KEY COMMENT '用户编号', user_name VARCHAR(50) COMMENT '用户名', amount DECIMAL(10,2), avatar VARBINARY(16)) COMMENT='用户表\n第二行';
                     CREATE TABLE ecg_log (log_id BIGINT PRIMARY KEY, message TEXT) COMMENT='日志';", conn).ExecuteNonQuery();
             }
             using (NpgsqlConnection conn = new NpgsqlConnection(PgConnect))
             {
                 conn.Open();
                 new NpgsqlCommand(@"DROP TABLE IF EXISTS ecg_user, ecg_log;
-                    CREATE TABLE ecg_user (id integer PRIMARY KEY, user_name character varying(50), amount numeric(10,2), avatar point);
+                    CREATE TABLE ecg_user (id integer PRIMARY KEY, user_name character varying(50), amount numeric(10,2) CHECK (amount > 0), avatar point);
                     COMMENT ON TABLE ecg_user IS '用户表'; COMMENT ON COLUMN ecg_user.id IS '用户编号'; COMMENT ON COLUMN ecg_user.user_name IS '用户名';
                     CREATE TABLE ecg_log (log_id bigint PRIMARY KEY, message text);", conn).ExecuteNonQuery();
             }
@@ -52,7 +52,7 @@ namespace EntitysCodeGenerate.Tests
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + sqliteFile))
             {
                 conn.Open();
-                new SqliteCommand("CREATE TABLE ecg_user (id integer PRIMARY KEY, user_name varchar(50), amount decimal(10,2), avatar uuid); CREATE TABLE ecg_log (log_id integer PRIMARY KEY, message text);", conn).ExecuteNonQuery();
+                new SqliteCommand("CREATE TABLE ecg_user (id integer PRIMARY KEY NOT NULL, user_name varchar(50), amount decimal(10,2), avatar uuid); CREATE TABLE ecg_log (log_id varchar(20) PRIMARY KEY, message text);", conn).ExecuteNonQuery();
             }
         }
 
@@ -105,7 +105,8 @@ namespace EntitysCodeGenerate.Tests
                 string message = string.Join("", FormDriver.Click(form, "lbtnGenerateCode_Click"));
                 Assert.Contains("代码生成完毕", message);
                 Assert.Equal(new[] { "ecg_log.cs", "ecg_user.cs" }, Array.ConvertAll(Directory.GetFiles(Path.Combine(dir, "out")), Path.GetFileName).OrderBy(f => f));
-                Assert.True(File.Exists(Path.Combine(dir, "out", "相关配置", "BaseEntity.cs")));
+                Assert.Contains("Description(\"主键:log_id\")", Output("ecg_log.cs"));
+                Assert.Contains("public static void SetConnectionString(string connectStr)", Output(Path.Combine("相关配置", "BaseEntity.cs")));
                 Assert.True(File.Exists(Path.Combine(dir, "out", "相关配置", "System.Data.SQLite.dll")));
                 Assert.Equal(2, FormDriver.Get<ProgressBar>(form, "progressBar1").Value);
             }
@@ -160,6 +161,35 @@ namespace EntitysCodeGenerate.Tests
                     Assert.Contains("主键 用户编号", code);
                 }
                 Assert.Contains("\"" + unmappedType + "\"类型没有配置", Output(Path.Combine("相关配置", "没有配置的数据类型映射信息.txt")));
+            }
+        }
+
+        /// <summary>
+        /// 实体名前缀 T_、自定义代码头注释及导入的实体特性 Table(表名) 下为 MySQL 生成 C# 或 VB, 返回 ecg_user 的实体文件
+        /// </summary>
+        internal string GenerateWithPrefixAndCustomHeader(Form form, bool blnVB)
+        {
+            Prepare(form, MySql);
+            FormDriver.Get<TextBox>(form, "txtEntityPrefix").Text = "T_";
+            FormDriver.Get<RadioButton>(form, "radCodeComment").Checked = true;
+            FormDriver.Get<RadioButton>(form, "radLanguageTypeVB").Checked = blnVB;
+            FormDriver.Click(form, "radLanguageType_Click");
+            FormDriver.Get<TextBox>(form, "txtImpAttributeEntity").Text = blnVB ? "<Table(\"<%TableName%>\")> _" : "[Table(\"<%TableName%>\")]";
+            FormDriver.Click(form, "lbtnGenerateCode_Click");
+            return Output("T_ecg_user" + (blnVB ? ".vb" : ".cs"));
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CustomHeaderWithAPrefixGivesTheTableNameToAttributesAndVBCommentsToTheTableComment(bool blnVB)
+        {
+            using (EntitysCodeGenerate4_8 form = new EntitysCodeGenerate4_8())
+            {
+                string code = GenerateWithPrefixAndCustomHeader(form, blnVB);
+                Assert.Contains("Table(\"ecg_user\")", code);
+                Assert.Contains("第二行", code);
+                if (blnVB) Assert.DoesNotContain("///", code);
             }
         }
 

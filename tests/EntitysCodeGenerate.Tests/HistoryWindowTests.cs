@@ -53,6 +53,18 @@ namespace EntitysCodeGenerate.Tests
             Assert.Contains("BaseEntity", fixture.Output(Path.Combine("相关配置", "BaseEntity.cs")));
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CustomHeaderWithAPrefixNamesTheEntityClassAndTheTable(bool blnVB)
+        {
+            string code = fixture.GenerateWithPrefixAndCustomHeader(form, blnVB);
+            Assert.Contains("Table(\"ecg_user\")", code);
+            Assert.Contains(blnVB ? "Return ormap.Save1(New T_ecg_user())" : "return ormap.Save1(new T_ecg_user());", code);
+            Assert.DoesNotContain("ew ecg_user()", code);
+            if (blnVB) Assert.DoesNotContain("///", code);
+        }
+
         [Fact]
         public void WithoutORMapTheCSharpEntityCompilesAgainstTheFramework()
         {

@@ -136,7 +136,7 @@ namespace SelreVik.HelpClass
 
         //读取Sybase表或视图的列和备注和数据类型和是否为空和长度和主外键约束
         private string SQL_SybaseColAndCommentFromTab = @"SELECT  t.name as table_name,tt.name as column_name,c.text as comments,
-                            typ.name as data_type ,typ.allownulls as nullable,tt.length as data_length,
+                            typ.name as data_type ,CASE WHEN tt.status & 8 = 8 THEN 'Y' ELSE 'N' END as nullable,tt.length as data_length,
                             tt.prec as data_precision,tt.scale as data_scale, 
                              '' as constraint_type 
                             FROM sysobjects t ,  syscolumns tt  LEFT JOIN syscomments c ON tt.id=c.id ,systypes typ
@@ -206,7 +206,7 @@ namespace SelreVik.HelpClass
                             FROM SYSDBA.SYSCOLUMNS T1,SYSDBA.SYSTABLES T2, 
                                 (SELECT C.COLID,A.TABLEID FROM SYSDBA.SYSCONSTRAINTS A,SYSDBA.SYSINDEXES B,SYSDBA.SYSINDEXKEYS C
                                 WHERE A.TYPE='P' AND B.NAME=A.NAME AND C.ID=B.ID) T3
-                            WHERE T1.ID=T2.ID AND T2.NAME=:table_name AND T3.TABLEID=T2.ID AND T1.COLID=T3.COLID(+) 
+                            WHERE T1.ID=T2.ID AND T2.NAME=:table_name AND T3.TABLEID(+)=T2.ID AND T1.COLID=T3.COLID(+) 
                             UNION
                             SELECT T2.NAME AS table_name,T1.NAME AS column_name,T1.NAME AS comments,
                                 T1.TYPE AS data_type,T1.NULLABLE AS nullable,
@@ -220,7 +220,7 @@ namespace SelreVik.HelpClass
                             FROM SYSDBA.SYSCOLUMNS T1,SYSDBA.SYSVIEWS T2, 
                                 (SELECT C.COLID,A.TABLEID FROM SYSDBA.SYSCONSTRAINTS A,SYSDBA.SYSINDEXES B,SYSDBA.SYSINDEXKEYS C
                                 WHERE A.TYPE='P' AND B.NAME=A.NAME AND C.ID=B.ID) T3
-                            WHERE T1.ID=T2.ID AND T2.NAME=:table_name AND T3.TABLEID=T2.ID AND T1.COLID=T3.COLID(+) 
+                            WHERE T1.ID=T2.ID AND T2.NAME=:table_name AND T3.TABLEID(+)=T2.ID AND T1.COLID=T3.COLID(+) 
                            )  ORDER BY ID,COLID";
 
         //读取达梦数据库指定schemal下的表或视图的列和备注和数据类型和是否为空和长度和主外键约束
@@ -237,7 +237,7 @@ namespace SelreVik.HelpClass
                                 FROM SYSDBA.SYSCOLUMNS T1,SYSDBA.SYSTABLES T2, 
                                     (SELECT C.COLID,A.TABLEID FROM SYSDBA.SYSCONSTRAINTS A,SYSDBA.SYSINDEXES B,SYSDBA.SYSINDEXKEYS C
                                     WHERE A.TYPE='P' AND B.NAME=A.NAME AND C.ID=B.ID) T3
-                                WHERE T1.ID=T2.ID AND T3.TABLEID=T2.ID AND T1.COLID=T3.COLID(+) 
+                                WHERE T1.ID=T2.ID AND T3.TABLEID(+)=T2.ID AND T1.COLID=T3.COLID(+) 
                             UNION
                                 SELECT T2.NAME AS table_name,T1.NAME AS column_name,T1.NAME AS comments,
                                     T1.TYPE AS data_type,T1.NULLABLE AS nullable,
@@ -251,7 +251,7 @@ namespace SelreVik.HelpClass
                                 FROM SYSDBA.SYSCOLUMNS T1,SYSDBA.SYSVIEWS T2, 
                                     (SELECT C.COLID,A.TABLEID FROM SYSDBA.SYSCONSTRAINTS A,SYSDBA.SYSINDEXES B,SYSDBA.SYSINDEXKEYS C
                                     WHERE A.TYPE='P' AND B.NAME=A.NAME AND C.ID=B.ID) T3
-                                WHERE T1.ID=T2.ID AND T3.TABLEID=T2.ID AND T1.COLID=T3.COLID(+) 
+                                WHERE T1.ID=T2.ID AND T3.TABLEID(+)=T2.ID AND T1.COLID=T3.COLID(+) 
                             ) 
                             WHERE table_schema=:table_schema AND table_name=:table_name ORDER BY ID,COLID";
 
@@ -904,9 +904,9 @@ namespace SelreVik.HelpClass
                     // name leaves Rows empty, and this line throws.
                     object relid = ds.Tables[0].Rows[0]["relid"];
 
-                    // ExecuteScalar returns conkey from the first constraint row for the relation.
+                    // ExecuteScalar returns conkey of the relation's primary-key constraint.
                     // conkey is the array of attnum values of that constraint's columns.
-                    strSQL = "SELECT conkey FROM pg_constraint WHERE conrelid = :conrelid";
+                    strSQL = "SELECT conkey FROM pg_constraint WHERE conrelid = :conrelid AND contype = 'p'";
                     dbCmd = db.GetSqlStringCommandWrapper(strSQL);
                     dbCmd.AddInParameter("conrelid", relid);
                     object o = db.ExecuteScalar(dbCmd);
@@ -1293,7 +1293,7 @@ namespace SelreVik.HelpClass
 
                     object relid = ds.Tables[0].Rows[0]["relid"];
 
-                    strSQL = "SELECT conkey FROM pg_constraint WHERE conrelid = :conrelid";
+                    strSQL = "SELECT conkey FROM pg_constraint WHERE conrelid = :conrelid AND contype = 'p'";
                     dbCmd = db.GetSqlStringCommandWrapper(strSQL);
                     dbCmd.AddInParameter("conrelid", relid);
                     object o = db.ExecuteScalar(dbCmd);
@@ -1652,10 +1652,13 @@ namespace SelreVik.HelpClass
                     }
                 }
             }
-            else if ((ynComma != -1 && ynComma == pk + "Primary Key".Length) || (ynComma == -1 && strCreateTableSQL.IndexOf(")", pk) == pk + "Primary Key".Length))
+            else // 列级主键, 其后可有 AUTOINCREMENT 等词, 如 "id INTEGER PRIMARY KEY AUTOINCREMENT,"
             {
-                int p4 = strCreateTableSQL.LastIndexOf("(", pk);
-                int p5 = strCreateTableSQL.LastIndexOf(",", pk);
+                // A length bracket of the column's type, as in "code VARCHAR(20) PRIMARY KEY", is
+                // skipped, so the search starts before its "(".
+                int p1 = strCreateTableSQL.Substring(0, pk).TrimEnd().EndsWith(")") ? strCreateTableSQL.LastIndexOf("(", pk) - 1 : pk;
+                int p4 = strCreateTableSQL.LastIndexOf("(", p1);
+                int p5 = strCreateTableSQL.LastIndexOf(",", p1);
 
                 // The column definition starts after whichever comes later, the previous "(" or
                 // the previous ",". For "(id INTEGER PRIMARY KEY," the slice is "id INTEGER", and
