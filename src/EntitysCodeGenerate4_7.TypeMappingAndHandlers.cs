@@ -16,13 +16,13 @@ namespace EntitysCodeGenerate
         {
             // The empty initial value never reaches the caller. Both branches of the if/else below
             // assign a full XML document, so the method always returns one of the two literals.
-            string DbTypeToCSharpType = string.Empty;
+            string dbTypeToCSharpType = string.Empty;
             // Only LanguageType.VB selects the VB table. Every other LanguageType value falls
             // through to the else branch and gets the C# spelling, so a newly added language would
             // silently receive the C# table.
             if (languageType == LanguageType.VB)
             {
-                DbTypeToCSharpType = @"<?xml version=""1.0"" encoding=""utf-8"" ?>
+                dbTypeToCSharpType = @"<?xml version=""1.0"" encoding=""utf-8"" ?>
 <DbTypeToCSharpType>
   <!-- 这里只需写Oracle数据库列的基类型即可，代码生成以基类型为准,没提供的默认string类型 -->
   <ORACLE>
@@ -954,7 +954,7 @@ namespace EntitysCodeGenerate
             }
             else
             {
-                DbTypeToCSharpType = @"<?xml version=""1.0"" encoding=""utf-8"" ?>
+                dbTypeToCSharpType = @"<?xml version=""1.0"" encoding=""utf-8"" ?>
 <DbTypeToCSharpType>
   <!-- 这里只需写Oracle数据库列的基类型即可，代码生成以基类型为准,没提供的默认string类型 -->
   <ORACLE>
@@ -1886,7 +1886,7 @@ namespace EntitysCodeGenerate
             // The returned string is a complete XML document built fresh from a literal on each
             // call. A caller can modify or persist it without affecting later calls. Which table
             // comes back depends only on whether languageType equals LanguageType.VB.
-            return DbTypeToCSharpType;
+            return dbTypeToCSharpType;
         }
         
 

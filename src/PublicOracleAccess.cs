@@ -12,12 +12,12 @@ namespace EntitysCodeGenerate
         }
 
         // 获取所有表的表名和表注释信息
-        public DataSet GetAllTabAndComment(string strOralceDBConnect)
+        public DataSet GetAllTabAndComment(string strOracleDBConnect)
         {
             DbCore dbCore = null;
             try
             {
-                dbCore = new DbCore(strOralceDBConnect);
+                dbCore = new DbCore(strOracleDBConnect);
                 // user_tab_comments also lists views, so the filter keeps only tables. Comments
                 // are null where none were set.
                 string strSQLSelect = "SELECT t.table_name, t.table_type, t.comments FROM user_tab_comments t WHERE t.table_type = 'TABLE'";
@@ -38,12 +38,12 @@ namespace EntitysCodeGenerate
         }
 
         // 获取指定表中列名、类型、长度及注释信息
-        public DataSet GetAllColAndCommentFromTab(string strOralceDBConnect, string strTableName)
+        public DataSet GetAllColAndCommentFromTab(string strOracleDBConnect, string strTableName)
         {
             DbCore dbCore = null;
             try
             {
-                dbCore = new DbCore(strOralceDBConnect);
+                dbCore = new DbCore(strOracleDBConnect);
                 // The outer joins (+) on t5 keep columns that have no primary key, so
                 // constraint_type is 'P' for key columns and null for the rest. Only 'P'
                 // constraints are joined, so each column still yields one row.

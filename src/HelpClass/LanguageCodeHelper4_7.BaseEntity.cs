@@ -31,7 +31,7 @@ namespace EntitysCodeGenerate.HelpClass
             // This prefix is written directly before the opening quote of the connection string
             // literal in the generated GetConnectionString. It stays empty unless the connection
             // string contains a backslash.
-            string strChar = string.Empty;
+            string strVerbatimPrefix = string.Empty;
 
             // The prefix depends only on a backslash in the original connection string. This test
             // runs before the PowerDesigner and Custom branches below replace that string with a
@@ -42,12 +42,12 @@ namespace EntitysCodeGenerate.HelpClass
             if (strDBConnStr.Contains(@"\"))
             {
                 // VB string literals have no backslash escapes and no @ form, so the connection
-                // text goes out as typed and strChar stays empty for VB. Only VB is checked, so
+                // text goes out as typed and strVerbatimPrefix stays empty for VB. Only VB is checked, so
                 // every other language value gets the C# prefix.
                 if (p_languageType == LanguageType.VB)
                 {
                     //VB.Net中 "" 相当 C#,VB里不要转让符号且不需要添加@(""或"@",不要@,上句代码只为串类型匹配),若为C#则是@
-                    strChar ="";
+                    strVerbatimPrefix ="";
                 }
                 else
                 {
@@ -56,7 +56,7 @@ namespace EntitysCodeGenerate.HelpClass
                     // Without the @, a value such as Data Source=srv\new would compile into srv, a
                     // newline and ew. A value such as srv\db1 would not compile at all, because \d
                     // is not a recognised escape. The @ keeps every backslash exactly as typed.
-                    strChar = @"@";//C#里只要@(""或"@",要@),上句代码只为串类型匹配
+                    strVerbatimPrefix = @"@";//C#里只要@(""或"@",要@),上句代码只为串类型匹配
                 }
             }
             // The chain maps the tool's own DataBaseType onto member names of the DatabaseType
@@ -142,7 +142,7 @@ namespace EntitysCodeGenerate.HelpClass
             // Whatever it returns must therefore be written in the language chosen by
             // p_languageType and must be valid as member declarations inside the BaseEntity class
             // body.
-            string getEntitySchemaHashTableContent = GetBaseEntitySchema();
+            string strBaseEntitySchema = GetBaseEntitySchema();
 
             // Both branches below assign this, so the empty start value is never returned.
             string strCode = "";
@@ -180,7 +180,7 @@ namespace EntitysCodeGenerate.HelpClass
                     "        ''' </summary>\r\n" +
                     "        ''' <returns>数据库连接字符串</returns>\r\n" +
                     "        Public Shared Function GetConnectionString() As String " +
-                    "\r\n            Return " + strChar + "\"" + strDBConnStr + "\"  '修改后记得重新生成\r\n        " +
+                    "\r\n            Return " + strVerbatimPrefix + "\"" + strDBConnStr + "\"  '修改后记得重新生成\r\n        " +
                     "End Function " +
                     "\r\n        "+
                     "''' <summary>\r\n" +
@@ -188,7 +188,7 @@ namespace EntitysCodeGenerate.HelpClass
                     "        ''' </summary>\r\n" +
                     "        ''' <returns>数据库连接类型</returns>\r\n" +
                     "        Public Shared Function GetDatabaseType() As DatabaseType " +
-                    "\r\n            Return " + strType + "  '修改后记得重新生成\r\n        End Function " + getEntitySchemaHashTableContent + 
+                    "\r\n            Return " + strType + "  '修改后记得重新生成\r\n        End Function " + strBaseEntitySchema + 
                     "\r\n        #End Region " +
                     #region public static DataSet ExecuteDataSet/object ExecuteScalar/int ExecuteNonQuery/ExecuteStoredProcedure 直接执行SQL的静态方法
                     "\r\n\r\n" +
@@ -1217,14 +1217,14 @@ namespace EntitysCodeGenerate.HelpClass
                     "        /// </summary>\r\n" +
                     "        /// <returns>数据库连接字符串</returns>\r\n" +
                     "        public static string GetConnectionString()\r\n        {" +
-                    "\r\n            return " + strChar + "\"" + strDBConnStr + "\";" + "//修改后记得重新生成" + "\r\n        }" +
+                    "\r\n            return " + strVerbatimPrefix + "\"" + strDBConnStr + "\";" + "//修改后记得重新生成" + "\r\n        }" +
                     "\r\n        "+
                     "/// <summary>\r\n" +
                     "        /// 获取数据库连接类型,可扩展修改从其他地方读取\r\n" +
                     "        /// </summary>\r\n" +
                     "        /// <returns>数据库连接类型</returns>\r\n" +
                     "        public static DatabaseType GetDatabaseType()\r\n        {" +
-                    "\r\n            return " + strType + "" + ";" + "//修改后记得重新生成" + "\r\n        }" + getEntitySchemaHashTableContent +
+                    "\r\n            return " + strType + "" + ";" + "//修改后记得重新生成" + "\r\n        }" + strBaseEntitySchema +
                     "\r\n        #endregion"+
                     #region public static DataSet ExecuteDataSet/object ExecuteScalar/int ExecuteNonQuery/ExecuteStoredProcedure 直接执行SQL的静态方法
                     "\r\n\r\n"+

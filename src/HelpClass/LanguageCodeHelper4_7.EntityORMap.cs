@@ -463,15 +463,15 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         /// <param name="strEntityTableName">实体表名</param>
         /// <param name="strTableComment">实体表的有效备注或描述信息(表/视图)</param>
-        /// <param name="p_strAuthorName">作者名称</param>
-        /// <param name="p_strEntityNamespace">生成的文件里的命名空间</param>
+        /// <param name="strAuthorName">作者名称</param>
+        /// <param name="strEntityNamespace">生成的文件里的命名空间</param>
         /// <param name="strPrimaryFields">实体表的主键信息</param>
         internal string GetTableColumnHeader(string strEntityTableName, string strTableComment,
-            string p_strAuthorName, string p_strEntityNamespace, string strPrimaryFields)
+            string strAuthorName, string strEntityNamespace, string strPrimaryFields)
         {
-            if (p_strEntityNamespace == null || p_strEntityNamespace.Trim() == string.Empty)
+            if (strEntityNamespace == null || strEntityNamespace.Trim() == string.Empty)
             {
-                p_strEntityNamespace = this.p_strEntityNamespace;
+                strEntityNamespace = this.p_strEntityNamespace;
             }
             string strResult = "";
             string strNewEntityName = p_strEntityPrefix + strEntityTableName + p_strEntityPostfix;

@@ -28,19 +28,19 @@ namespace EntitysCodeGenerate.HelpClass
 
             // The generated field name is the configured column prefix and postfix wrapped around
             // the raw column name.
-            string strPropertyNmae = p_strColumnPrefix + strColumnName + p_strColumnPostfix;//处理过后的列名
+            string strPropertyName = p_strColumnPrefix + strColumnName + p_strColumnPostfix;//处理过后的列名
 
             if (p_languageType == SelreVik.HelpClass.LanguageType.VB)
             {
                 // Every newline in the column comment is followed by the doc prefix, so a
                 // multi-line database comment stays inside the generated summary block. Tabs are
                 // dropped. VB output uses ''' and an As String declaration without a semicolon.
-                strComment = "        ''' <summary>\r\n        ''' 信息描述: " + strColComments.Replace("\n", "\n        ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly " + strPropertyNmae + " As String = " + GetEntitySchema() + " \"" + strValue + "\"\r\n";
+                strComment = "        ''' <summary>\r\n        ''' 信息描述: " + strColComments.Replace("\n", "\n        ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly " + strPropertyName + " As String = " + GetEntitySchema() + " \"" + strValue + "\"\r\n";
 
             }
             else
             {
-                strComment = "        /// <summary>\r\n        /// 信息描述: " + strColComments.Replace("\n", "\n        /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string " + strPropertyNmae + " = " + GetEntitySchema() + " \"" + strValue + "\";\r\n";
+                strComment = "        /// <summary>\r\n        /// 信息描述: " + strColComments.Replace("\n", "\n        /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string " + strPropertyName + " = " + GetEntitySchema() + " \"" + strValue + "\";\r\n";
             }
 
 
@@ -60,7 +60,7 @@ namespace EntitysCodeGenerate.HelpClass
 
             string strComment = "";
 
-            string strPropertyNmae = p_strColumnPrefix + strColumnName + p_strColumnPostfix;//处理过后的列名
+            string strPropertyName = p_strColumnPrefix + strColumnName + p_strColumnPostfix;//处理过后的列名
             // A null or empty prefix falls back to "s_". A whitespace-only prefix is neither, so
             // it trims to nothing and no prefix is added. For example, a null prefix with an empty
             // column prefix and postfix turns column Name into s_Name.
@@ -68,17 +68,17 @@ namespace EntitysCodeGenerate.HelpClass
             {
                 prefix = "s_";
             }
-            strPropertyNmae = prefix.Trim() + strPropertyNmae;
+            strPropertyName = prefix.Trim() + strPropertyName;
 
 
             if (p_languageType == SelreVik.HelpClass.LanguageType.VB)
             {
-                strComment = "        ''' <summary>\r\n        ''' 信息描述: " + strColComments.Replace("\n", "\n        ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly " + strPropertyNmae + " As String = " + GetEntitySchema() + " \"" + strValue + "\"\r\n";
+                strComment = "        ''' <summary>\r\n        ''' 信息描述: " + strColComments.Replace("\n", "\n        ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly " + strPropertyName + " As String = " + GetEntitySchema() + " \"" + strValue + "\"\r\n";
 
             }
             else
             {
-                strComment = "        /// <summary>\r\n        /// 信息描述: " + strColComments.Replace("\n", "\n        /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string " + strPropertyNmae + " = " + GetEntitySchema() + " \"" + strValue + "\";\r\n";
+                strComment = "        /// <summary>\r\n        /// 信息描述: " + strColComments.Replace("\n", "\n        /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string " + strPropertyName + " = " + GetEntitySchema() + " \"" + strValue + "\";\r\n";
             }
 
 
@@ -146,47 +146,47 @@ namespace EntitysCodeGenerate.HelpClass
         {
             // Trailing backslashes are trimmed from the destination before the subfolder name is
             // appended, so a trailing separator does not double up.
-            string strOUtPath = destFileDirectory.TrimEnd('\\') + "\\相关配置";
+            string strOutPath = destFileDirectory.TrimEnd('\\') + "\\相关配置";
             // The base entity file and the libraries are written only when the ORM option is on.
             // Every copy overwrites, so repeated generation replaces the earlier files.
             if (this.p_blnChkORMap)
             {
                 //【1】实时的BaseEntity 文件(为了更新配置)
-                OtherClass.WriteFile(strOUtPath, "BaseEntity" + GetEntityFileExtensionName(), GetBaseEntityFile(), Encoding.UTF8);
+                OtherClass.WriteFile(strOutPath, "BaseEntity" + GetEntityFileExtensionName(), GetBaseEntityFile(), Encoding.UTF8);
 
                 //【2】生成的时候写入配置文件(为了删除开发拷贝者没有的配置)
-                File.Copy(sourceFileDirectory + "\\System.Database.dll", strOUtPath + "\\System.Database.dll", true);
-                File.Copy(sourceFileDirectory + "\\System.Database.xml", strOUtPath + "\\System.Database.xml", true);
-                File.Copy(sourceFileDirectory + "\\System.Database.Provider.dll", strOUtPath + "\\System.Database.Provider.dll", true);
-                File.Copy(sourceFileDirectory + "\\System.Database.Provider.xml", strOUtPath + "\\System.Database.Provider.xml", true);
-                File.Copy(sourceFileDirectory + "\\System.Database.ORMap.dll", strOUtPath + "\\System.Database.ORMap.dll", true);
-                File.Copy(sourceFileDirectory + "\\System.Database.ORMap.xml", strOUtPath + "\\System.Database.ORMap.xml", true);
-                File.Copy(sourceFileDirectory + "\\AppendFiles4\\配置说明4.txt", strOUtPath + "\\配置说明4.txt", true);
+                File.Copy(sourceFileDirectory + "\\System.Database.dll", strOutPath + "\\System.Database.dll", true);
+                File.Copy(sourceFileDirectory + "\\System.Database.xml", strOutPath + "\\System.Database.xml", true);
+                File.Copy(sourceFileDirectory + "\\System.Database.Provider.dll", strOutPath + "\\System.Database.Provider.dll", true);
+                File.Copy(sourceFileDirectory + "\\System.Database.Provider.xml", strOutPath + "\\System.Database.Provider.xml", true);
+                File.Copy(sourceFileDirectory + "\\System.Database.ORMap.dll", strOutPath + "\\System.Database.ORMap.dll", true);
+                File.Copy(sourceFileDirectory + "\\System.Database.ORMap.xml", strOutPath + "\\System.Database.ORMap.xml", true);
+                File.Copy(sourceFileDirectory + "\\AppendFiles4\\配置说明4.txt", strOutPath + "\\配置说明4.txt", true);
 
                 // Only these database types get extra driver files. Any other type copies none.
                 if (dbType == SelreVik.HelpClass.DataBaseType.MySql)
                 {
-                    File.Copy(sourceFileDirectory + "\\MySql.Data.dll", strOUtPath + "\\MySql.Data.dll", true);
+                    File.Copy(sourceFileDirectory + "\\MySql.Data.dll", strOutPath + "\\MySql.Data.dll", true);
                 }
                 else if (dbType == SelreVik.HelpClass.DataBaseType.Sybase)
                 {
-                    File.Copy(sourceFileDirectory + "\\Sybase.Data.AseClient.dll", strOUtPath + "\\Sybase.Data.AseClient.dll", true);
-                    File.Copy(sourceFileDirectory + "\\sybdrvado11.dll", strOUtPath + "\\sybdrvado11.dll", true);
-                    File.Copy(sourceFileDirectory + "\\sybdrvssl.dll", strOUtPath + "\\sybdrvssl.dll", true);
+                    File.Copy(sourceFileDirectory + "\\Sybase.Data.AseClient.dll", strOutPath + "\\Sybase.Data.AseClient.dll", true);
+                    File.Copy(sourceFileDirectory + "\\sybdrvado11.dll", strOutPath + "\\sybdrvado11.dll", true);
+                    File.Copy(sourceFileDirectory + "\\sybdrvssl.dll", strOutPath + "\\sybdrvssl.dll", true);
                 }
                 else if (dbType == SelreVik.HelpClass.DataBaseType.SQLite)
                 {
-                    File.Copy(sourceFileDirectory + "\\System.Data.SQLite.dll", strOUtPath + "\\System.Data.SQLite.dll", true);
+                    File.Copy(sourceFileDirectory + "\\System.Data.SQLite.dll", strOutPath + "\\System.Data.SQLite.dll", true);
                 }
                 else if (dbType == SelreVik.HelpClass.DataBaseType.DB2)
                 {
-                    File.Copy(sourceFileDirectory + "\\IBM.Data.DB2.dll", strOUtPath + "\\IBM.Data.DB2.dll", true);
-                    File.Copy(sourceFileDirectory + "\\IBM.Data.U2.Ucinet.dll", strOUtPath + "\\IBM.Data.U2.Ucinet.dll", true);
+                    File.Copy(sourceFileDirectory + "\\IBM.Data.DB2.dll", strOutPath + "\\IBM.Data.DB2.dll", true);
+                    File.Copy(sourceFileDirectory + "\\IBM.Data.U2.Ucinet.dll", strOutPath + "\\IBM.Data.U2.Ucinet.dll", true);
                 }
                 else if (dbType == SelreVik.HelpClass.DataBaseType.PostgreSQL)
                 {
-                    File.Copy(sourceFileDirectory + "\\Npgsql.dll", strOUtPath + "\\Npgsql.dll", true);
-                    File.Copy(sourceFileDirectory + "\\Mono.Security.dll", strOUtPath + "\\Mono.Security.dll", true);
+                    File.Copy(sourceFileDirectory + "\\Npgsql.dll", strOutPath + "\\Npgsql.dll", true);
+                    File.Copy(sourceFileDirectory + "\\Mono.Security.dll", strOutPath + "\\Mono.Security.dll", true);
                 }
 
             }
@@ -196,7 +196,7 @@ namespace EntitysCodeGenerate.HelpClass
             // with an empty log.
             if (p_sbLogCSharpTypeFromDbType.Length > 0)
             {
-                OtherClass.WriteEntityFile(strOUtPath, "没有配置的数据类型映射信息.txt", p_sbLogCSharpTypeFromDbType.ToString());
+                OtherClass.WriteEntityFile(strOutPath, "没有配置的数据类型映射信息.txt", p_sbLogCSharpTypeFromDbType.ToString());
                 p_sbLogCSharpTypeFromDbType = new StringBuilder(500);
             }
         }

@@ -33,26 +33,26 @@ namespace EntitysCodeGenerate.HelpClass
             // member of the generated code's DatabaseType enum, e.g. "DatabaseType.Oracle".
             string strDatabaseType = "";
 
-            // This local copy shadows the field of the same name, so the PowerDesigner and Custom
-            // branches can swap in placeholder text for the output only. The field itself keeps
+            // This local copy of the connection string lets the PowerDesigner and Custom
+            // branches swap in placeholder text for the output only. The field itself keeps
             // the connection string the user entered for later generations.
-            string p_strDBConnectString = this.p_strDBConnectString;
+            string strDBConnStr = this.p_strDBConnectString;
 
             // This stays empty unless a backslash is found, so by default the generated literal is
             // a plain quoted string in both languages.
-            string strSplit = string.Empty;
+            string strVerbatimPrefix = string.Empty;
             // The connection string is pasted as source text between quotes in the generated
             // BaseEntity. In C#, a backslash inside an ordinary literal starts an escape sequence,
             // so a value such as server\instance would compile to a different string or fail to
             // compile. The C# output therefore gets the verbatim prefix @ whenever a backslash is
             // present. Without one, the plain literal is left as is.
-            if (p_strDBConnectString.Contains("\\"))
+            if (strDBConnStr.Contains("\\"))
             {
                 if (this.p_languageType == LanguageType.VB)
                 {
                     // VB string literals have no backslash escapes, so a backslash is already
                     // taken literally and no prefix is written.
-                    strSplit = "";
+                    strVerbatimPrefix = "";
                 }
                 else
                 {
@@ -60,7 +60,7 @@ namespace EntitysCodeGenerate.HelpClass
                     // emit, turning that literal into a C# verbatim string. It must stay right
                     // next to the quote; any character between them would break the generated
                     // code.
-                    strSplit = "@";
+                    strVerbatimPrefix = "@";
                 }
             }
 
@@ -139,7 +139,7 @@ namespace EntitysCodeGenerate.HelpClass
                 strDatabaseType = "\"PowerDesigner选项：数据库连接类型和数据库连接字符串须手动完成(DatabaseType.)\"";
                 // The connection string is replaced by the same reminder text, so the generated
                 // connectString field holds that message until it is edited by hand.
-                p_strDBConnectString = "PowerDesigner选项：数据库连接类型和数据库连接字符串须手动完成";
+                strDBConnStr = "PowerDesigner选项：数据库连接类型和数据库连接字符串须手动完成";
             }
             else if (this.p_dbType == DataBaseType.Custom)
             {
@@ -148,7 +148,7 @@ namespace EntitysCodeGenerate.HelpClass
                 strDatabaseType = "\"Custom(自定义)选项：数据库连接类型和数据库连接字符串须手动完成(DatabaseType.)\"";
                 // The Custom reminder also replaces the connection string, overriding whatever the
                 // connection field held, because the output is meant to be completed manually.
-                p_strDBConnectString = "Custom(自定义)选项：数据库连接类型和数据库连接字符串须手动完成";
+                strDBConnStr = "Custom(自定义)选项：数据库连接类型和数据库连接字符串须手动完成";
             }
 
             // This is always replaced by exactly one of the two templates below, since the if/else
@@ -194,7 +194,7 @@ Namespace " + this.p_strEntityNamespace + @"
         ''' <summary>
         ''' 数据库连接字符串
         ''' </summary>
-        Private Shared connectString As String = " + strSplit + "\"" + p_strDBConnectString + @"""  '修改后记得重新生成
+        Private Shared connectString As String = " + strVerbatimPrefix + "\"" + strDBConnStr + @"""  '修改后记得重新生成
         ''' <summary>
         ''' 数据库连接字符串中间获取类,也可扩展修改从其他地方读取(最终获取是以此方法为准)
         ''' </summary>
@@ -1161,7 +1161,7 @@ namespace " + this.p_strEntityNamespace + @"
         /// <summary>
         /// 数据库连接字符串
         /// </summary>
-        private static string connectString = " + strSplit + "\"" + p_strDBConnectString + @""";//修改后记得重新生成
+        private static string connectString = " + strVerbatimPrefix + "\"" + strDBConnStr + @""";//修改后记得重新生成
         /// <summary>
         /// 数据库连接字符串中间获取类,也可扩展修改从其他地方读取(最终获取是以此方法为准)
         /// </summary>

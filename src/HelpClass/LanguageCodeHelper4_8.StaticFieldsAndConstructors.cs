@@ -17,7 +17,7 @@ namespace EntitysCodeGenerate.HelpClass
             string csharpTypeFullName = GetCSharpTypeFullNameBySimpeName(csharpType);
             // For example, table USERS, column ID and full type System.Int32 give the literal
             // USERS, ID and System.Int32, each joined by the split character.
-            string split = p_chrEntityColumnSplit.ToString(), strColStaticTrim = strEntityTableName + split + strColumnName + split + csharpTypeFullName, strColStatic = "";
+            string split = p_chrEntityColumnSplit.ToString(), strColStaticValue = strEntityTableName + split + strColumnName + split + csharpTypeFullName, strColStatic = "";
             string ormapColumnName = p_strColumnPrefix + strColumnName + p_strColumnPostfix;
             if (p_languageType == LanguageType.VB)
             {
@@ -26,14 +26,14 @@ namespace EntitysCodeGenerate.HelpClass
                 strColStatic = "        ''' <summary>\r\n        ''' 信息描述: "
                     + strColComments.Replace("\n", "\n        ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly "
                     + ormapColumnName + " As String = "
-                    + GetEntitySchema() + " \"" + strColStaticTrim + "\"\r\n";
+                    + GetEntitySchema() + " \"" + strColStaticValue + "\"\r\n";
             }
             else
             {
                 strColStatic = "        /// <summary>\r\n        /// 信息描述: "
                     + strColComments.Replace("\n", "\n        /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string "
                     + ormapColumnName + " = "
-                    + GetEntitySchema() + " \"" + strColStaticTrim + "\";\r\n";
+                    + GetEntitySchema() + " \"" + strColStaticValue + "\";\r\n";
             }
             return strColStatic;
         }
@@ -45,7 +45,7 @@ namespace EntitysCodeGenerate.HelpClass
         {
             string csharpType = GetCSharpTypeFromDbType(strColDbType);
             string csharpTypeFullName = GetCSharpTypeFullNameBySimpeName(csharpType);
-            string split = p_chrEntityColumnSplit.ToString(), strColStaticTrim = strEntityTableName + split + strColumnName + split + csharpTypeFullName, strColStatic = "";
+            string split = p_chrEntityColumnSplit.ToString(), strColStaticValue = strEntityTableName + split + strColumnName + split + csharpTypeFullName, strColStatic = "";
             string ormapColumnName = p_strColumnPrefix + strColumnName + p_strColumnPostfix;
             // A null or empty prefix becomes s_, so column NAME with no column prefix or postfix
             // gives s_NAME.
@@ -61,14 +61,14 @@ namespace EntitysCodeGenerate.HelpClass
                 strColStatic = "        ''' <summary>\r\n        ''' 信息描述: "
                     + strColComments.Replace("\n", "\n        ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly "
                     + ormapColumnName + " As String = "
-                    + GetEntitySchema() + " \"" + strColStaticTrim + "\"\r\n";
+                    + GetEntitySchema() + " \"" + strColStaticValue + "\"\r\n";
             }
             else
             {
                 strColStatic = "        /// <summary>\r\n        /// 信息描述: "
                     + strColComments.Replace("\n", "\n        /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string "
                     + ormapColumnName + " = "
-                    + GetEntitySchema() + " \"" + strColStaticTrim + "\";\r\n";
+                    + GetEntitySchema() + " \"" + strColStaticValue + "\";\r\n";
             }
             return strColStatic;
         }
@@ -132,52 +132,52 @@ namespace EntitysCodeGenerate.HelpClass
         {
             // Trailing backslashes are trimmed from the output path before the subfolder is
             // appended, so a trailing separator does not double up.
-            string csharpDestFileDirectory = destFileDirectory.TrimEnd('\\') + "\\相关配置";
+            string strOutPath = destFileDirectory.TrimEnd('\\') + "\\相关配置";
             if (this.p_blnChkORMap)
             {
-                OtherClass.WriteFile(csharpDestFileDirectory, "BaseEntity" + GetEntityFileExtensionName(), this.GetBaseEntityFile(), Encoding.UTF8);
+                OtherClass.WriteFile(strOutPath, "BaseEntity" + GetEntityFileExtensionName(), this.GetBaseEntityFile(), Encoding.UTF8);
                 // Every copy overwrites an existing file. Each source file must exist in
                 // sourceFileDirectory, or File.Copy throws and the remaining copies and the log
                 // are skipped.
-                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.dll", csharpDestFileDirectory + "\\System.Database.dll", true);
-                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.xml", csharpDestFileDirectory + "\\System.Database.xml", true);
-                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.Provider.dll", csharpDestFileDirectory + "\\System.Database.Provider.dll", true);
-                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.Provider.xml", csharpDestFileDirectory + "\\System.Database.Provider.xml", true);
-                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.ORMap.dll", csharpDestFileDirectory + "\\System.Database.ORMap.dll", true);
-                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.ORMap.xml", csharpDestFileDirectory + "\\System.Database.ORMap.xml", true);
-                System.IO.File.Copy(sourceFileDirectory + "\\AppendFiles4\\配置说明4.txt", csharpDestFileDirectory + "\\配置说明4.txt", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.dll", strOutPath + "\\System.Database.dll", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.xml", strOutPath + "\\System.Database.xml", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.Provider.dll", strOutPath + "\\System.Database.Provider.dll", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.Provider.xml", strOutPath + "\\System.Database.Provider.xml", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.ORMap.dll", strOutPath + "\\System.Database.ORMap.dll", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\System.Database.ORMap.xml", strOutPath + "\\System.Database.ORMap.xml", true);
+                System.IO.File.Copy(sourceFileDirectory + "\\AppendFiles4\\配置说明4.txt", strOutPath + "\\配置说明4.txt", true);
                 // Only MySql, Sybase, SQLite, DB2 and PostgreSQL get extra provider files. Any
                 // other database type gets only the common libraries.
                 if (dbType == DataBaseType.MySql)
                 {
-                    System.IO.File.Copy(sourceFileDirectory + "\\MySql.Data.dll", csharpDestFileDirectory + "\\MySql.Data.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\MySql.Data.dll", strOutPath + "\\MySql.Data.dll", true);
                 }
                 else if (dbType == DataBaseType.Sybase )
                 {
-                    System.IO.File.Copy(sourceFileDirectory + "\\Sybase.Data.AseClient.dll", csharpDestFileDirectory + "\\Sybase.Data.AseClient.dll", true);
-                    System.IO.File.Copy(sourceFileDirectory + "\\sybdrvado11.dll", csharpDestFileDirectory + "\\sybdrvado11.dll", true);
-                    System.IO.File.Copy(sourceFileDirectory + "\\sybdrvssl.dll", csharpDestFileDirectory + "\\sybdrvssl.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\Sybase.Data.AseClient.dll", strOutPath + "\\Sybase.Data.AseClient.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\sybdrvado11.dll", strOutPath + "\\sybdrvado11.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\sybdrvssl.dll", strOutPath + "\\sybdrvssl.dll", true);
                 }
                 else if (dbType == DataBaseType.SQLite)
                 {
-                    System.IO.File.Copy(sourceFileDirectory + "\\System.Data.SQLite.dll", csharpDestFileDirectory + "\\System.Data.SQLite.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\System.Data.SQLite.dll", strOutPath + "\\System.Data.SQLite.dll", true);
                 }
                 else if (dbType == DataBaseType.DB2)
                 {
-                    System.IO.File.Copy(sourceFileDirectory + "\\IBM.Data.DB2.dll", csharpDestFileDirectory + "\\IBM.Data.DB2.dll", true);
-                    System.IO.File.Copy(sourceFileDirectory + "\\IBM.Data.U2.Ucinet.dll", csharpDestFileDirectory + "\\IBM.Data.U2.Ucinet.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\IBM.Data.DB2.dll", strOutPath + "\\IBM.Data.DB2.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\IBM.Data.U2.Ucinet.dll", strOutPath + "\\IBM.Data.U2.Ucinet.dll", true);
                 }
                 else if (dbType == DataBaseType.PostgreSQL)
                 {
-                    System.IO.File.Copy(sourceFileDirectory + "\\Npgsql.dll", csharpDestFileDirectory + "\\Npgsql.dll", true);
-                    System.IO.File.Copy(sourceFileDirectory + "\\Mono.Security.dll", csharpDestFileDirectory + "\\Mono.Security.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\Npgsql.dll", strOutPath + "\\Npgsql.dll", true);
+                    System.IO.File.Copy(sourceFileDirectory + "\\Mono.Security.dll", strOutPath + "\\Mono.Security.dll", true);
                 }
             }
             // The log is written whether or not ORMap output is on. No log file is written when
             // every type was mapped.
             if (this.p_sbLogCSharpTypeFromDbType.Length > 0)
             {
-                OtherClass.WriteEntityFile(csharpDestFileDirectory, "没有配置的数据类型映射信息.txt", this.p_sbLogCSharpTypeFromDbType.ToString());
+                OtherClass.WriteEntityFile(strOutPath, "没有配置的数据类型映射信息.txt", this.p_sbLogCSharpTypeFromDbType.ToString());
                 // A new buffer replaces the written one, so the next generation run's log starts
                 // empty.
                 this.p_sbLogCSharpTypeFromDbType = new StringBuilder(500);
@@ -196,11 +196,11 @@ namespace EntitysCodeGenerate.HelpClass
             {
                 return result;
             }
-            string[] strs = strEntityKey.Split(':');
-            if (strs.Length < 2)
+            string[] arrKey = strEntityKey.Split(':');
+            if (arrKey.Length < 2)
                 return result;
 
-            strEntityKey = strs[1];
+            strEntityKey = arrKey[1];
             // The key name is the text between the first colon and the next double quote; without
             // that quote there is no key part. For example, k:ID" gives ID.
             int idx = strEntityKey.IndexOf('"');

@@ -79,11 +79,11 @@ namespace EntitysCodeGenerate.HelpClass
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["MYSQL"];
                 int intDstColumns = dstTable.Columns.Count;
                 DataRow dstRow = dstTable.Rows[0];
-                for (int counter = 0; counter < intDstColumns; counter++)
+                for (int intCounter = 0; intCounter < intDstColumns; intCounter++)
                 {
-                    if (dstTable.Columns[counter].ColumnName == strDbColumnType)
+                    if (dstTable.Columns[intCounter].ColumnName == strDbColumnType)
                     {
-                        strReturn = dstRow[counter].ToString();
+                        strReturn = dstRow[intCounter].ToString();
                         break;
                     }
                 }

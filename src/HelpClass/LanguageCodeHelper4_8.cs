@@ -118,7 +118,7 @@ namespace EntitysCodeGenerate.HelpClass
             {
                 strNamespace = this.p_strEntityNamespace;
             }
-            string sParColPartial = string.Empty;
+            string sPartial = string.Empty;
             string sFileHeader = string.Empty;
             // The entity name is the table name with the configured prefix and postfix, so table
             // "User" with prefix "T_" and an empty postfix gives class "T_User". The collection
@@ -140,7 +140,7 @@ namespace EntitysCodeGenerate.HelpClass
             // Only LanguageType.VB selects VB syntax, and every other value falls through to C#.
             if (this.p_languageType == LanguageType.VB)
             {
-                if (p_blnPartial) { sParColPartial = "Partial "; }
+                if (p_blnPartial) { sPartial = "Partial "; }
                 // Newlines in the table comment become spaces here because this is a one-line
                 // header comment. In the doc comments below, each newline is followed by a new '''
                 // marker instead, so a multi-line comment stays inside the summary.
@@ -165,7 +165,7 @@ namespace EntitysCodeGenerate.HelpClass
                                     "\r\n\t''' </summary>" +
                                     "\r\n\t<" + strClassPrimaryFields + "> _ " +
                                     this.GetImpAttributeEntity(strEntityTableName, strEntityName) +
-                                    "\r\n\tPublic " + sParColPartial + "Class " + strEntityName + this.GetBaseEntityUsing() +
+                                    "\r\n\tPublic " + sPartial + "Class " + strEntityName + this.GetBaseEntityUsing() +
                                     "\r\n        #Region \"构造函数\"" +
                                     "\r\n        ''' <summary>" +
                                     "\r\n        ''' 实体 " + strTableComment.Replace("\n", "\n    ''' ").Replace("\t","") +
@@ -181,7 +181,7 @@ namespace EntitysCodeGenerate.HelpClass
             {
                 // Partial is emitted only when partial classes are enabled. The keyword is
                 // lowercase here for C#, while the VB branch above uses "Partial ".
-                if (p_blnPartial) { sParColPartial = "partial "; }
+                if (p_blnPartial) { sPartial = "partial "; }
                 sFileHeader = "/******************************************" +
                                     "\r\n* 模块名称：实体 " + strTableComment.Replace("\n", " ").Replace("\t", "") +
                                     "\r\n* 当前版本：1.0" +
@@ -203,7 +203,7 @@ namespace EntitysCodeGenerate.HelpClass
                                     "\r\n\t/// </summary>" +
                                     "\r\n\t[" + strClassPrimaryFields + "]" +
                                     this.GetImpAttributeEntity(strEntityTableName, strEntityName) +
-                                    "\r\n\tpublic " + sParColPartial + "class " + strEntityName + this.GetBaseEntityUsing() +
+                                    "\r\n\tpublic " + sPartial + "class " + strEntityName + this.GetBaseEntityUsing() +
                                     "\r\n\t{" +
                                     "\r\n        #region 构造函数" +
                                     "\r\n        /// <summary>" +
@@ -230,7 +230,7 @@ namespace EntitysCodeGenerate.HelpClass
             {
                 strNamespace = this.p_strEntityNamespace;
             }
-            string sParColPartial = string.Empty;
+            string sPartial = string.Empty;
             string sFileHeader = "";
             string strEntityName = this.p_strEntityPrefix + strEntityTableName + this.p_strEntityPostfix;
             string strClassDefaultProperty = string.Empty;
@@ -243,7 +243,7 @@ namespace EntitysCodeGenerate.HelpClass
             }
             if (this.p_languageType == LanguageType.VB)
             {
-                if (p_blnPartial) { sParColPartial = "Partial "; }
+                if (p_blnPartial) { sPartial = "Partial "; }
                 // The custom header text is copied as given, and only the <%EntityComment%>
                 // placeholder is replaced with the table comment. strCustomCodeCommentHeader must
                 // not be null.
@@ -262,7 +262,7 @@ namespace EntitysCodeGenerate.HelpClass
                                     "\r\n\t''' </summary>" +
                                     "\r\n\t<" + strClassPrimaryFields + "> _ " +
                                     this.GetImpAttributeEntity(strEntityTableName, strEntityName) +
-                                    "\r\n\tPublic " + sParColPartial + "Class " + strEntityName + this.GetBaseEntityUsing() +
+                                    "\r\n\tPublic " + sPartial + "Class " + strEntityName + this.GetBaseEntityUsing() +
                                     "\r\n        #Region \"构造函数\"" +
                                     "\r\n        ''' <summary>" +
                                     "\r\n        ''' 实体 " + strTableComment.Replace("\n", "\n    ''' ").Replace("\t", "") +
@@ -276,7 +276,7 @@ namespace EntitysCodeGenerate.HelpClass
             }
             else
             {
-                if (p_blnPartial) { sParColPartial = "partial "; }
+                if (p_blnPartial) { sPartial = "partial "; }
                 // The custom header text is copied as given, and only the <%EntityComment%>
                 // placeholder is replaced with the table comment.
                 sFileHeader = strCustomCodeCommentHeader.Replace("<%EntityComment%>", "实体 " + strTableComment.Replace("\n", "\n    /// ").Replace("\t", "")) +
@@ -295,7 +295,7 @@ namespace EntitysCodeGenerate.HelpClass
                                     "\r\n\t/// </summary>" +
                                     "\r\n\t[" + strClassPrimaryFields + "]" +
                                     this.GetImpAttributeEntity(strEntityTableName, strEntityName) +
-                                    "\r\n\tpublic " + sParColPartial + "class " + strEntityName + this.GetBaseEntityUsing() +
+                                    "\r\n\tpublic " + sPartial + "class " + strEntityName + this.GetBaseEntityUsing() +
                                     "\r\n\t{" +
                                     "\r\n        #region 构造函数" +
                                     "\r\n        /// <summary>" +
