@@ -154,7 +154,7 @@ namespace EntitysCodeGenerate.HelpClass
             // while the VB ones call ORMap directly.
             if (p_languageType == LanguageType.VB)
             {
-                string[] arrStrCode = new string[]{
+                strCode =
                     "'''''''''''''''''''''''''''''''''''''''''''''''''''''''''''\r\n" +
                     "' 模块名称：实体常用简单数据操作辅助扩展基类\r\n" +
                     "' 当前版本：1.0\r\n" +
@@ -1185,13 +1185,12 @@ namespace EntitysCodeGenerate.HelpClass
                     #endregion //类型映射代码
                                         
                     "\r\n    End Class " + //end Class BaseEntity
-                    "\r\nEnd Namespace"};
+                    "\r\nEnd Namespace";
                 //Vb代码
-                strCode = string.Concat(arrStrCode);
             }
             else
             {
-                string[] arrStrCode = new string[]{
+                strCode =
                     "/**********************************************************\r\n" +
                     "* 模块名称：实体常用简单数据操作辅助扩展基类\r\n" +
                     "* 当前版本：1.0\r\n" +
@@ -2326,10 +2325,9 @@ namespace EntitysCodeGenerate.HelpClass
                     #endregion //类型映射代码
 
                     "\r\n    }" + //end Class BaseEntity
-                    "\r\n}"}; //end namespace
+                    "\r\n}"; //end namespace
 
                 //Cs代码
-                strCode = string.Concat(arrStrCode);
             }
 
             // This returns source text only; nothing in this method writes a file. Line breaks in

@@ -91,16 +91,15 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         internal string GetTableNameStaticReadOnly(string strEntityTableName, string strTableComments)
         {
-            string strTableName = strEntityTableName;
             string strComment = "";
             if (p_languageType == SelreVik.HelpClass.LanguageType.VB)
             {
-                strComment = "        ''' <summary>\r\n        ''' 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly TableName As String = " + GetEntitySchema() + " \"" + strTableName + "\"\r\n";
+                strComment = "        ''' <summary>\r\n        ''' 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly TableName As String = " + GetEntitySchema() + " \"" + strEntityTableName + "\"\r\n";
 
             }
             else
             {
-                strComment = "        /// <summary>\r\n        /// 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string TableName = " + GetEntitySchema() + " \"" + strTableName + "\";\r\n";
+                strComment = "        /// <summary>\r\n        /// 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string TableName = " + GetEntitySchema() + " \"" + strEntityTableName + "\";\r\n";
             }
 
 
@@ -116,7 +115,6 @@ namespace EntitysCodeGenerate.HelpClass
         internal string GetTableNameStaticReadOnly(string strEntityTableName, string strTableComments, string prefix)
         {
 
-            string strTableName = strEntityTableName;
             string strComment = "";
             if (string.IsNullOrEmpty(prefix))
             {
@@ -126,12 +124,12 @@ namespace EntitysCodeGenerate.HelpClass
 
             if (p_languageType == SelreVik.HelpClass.LanguageType.VB)
             {
-                strComment = "        ''' <summary>\r\n        ''' 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly " + prefix + "TableName As String = " + GetEntitySchema() + " \"" + strTableName + "\"\r\n";
+                strComment = "        ''' <summary>\r\n        ''' 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    ''' ").Replace("\t", "") + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly " + prefix + "TableName As String = " + GetEntitySchema() + " \"" + strEntityTableName + "\"\r\n";
 
             }
             else
             {
-                strComment = "        /// <summary>\r\n        /// 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string " + prefix + "TableName = " + GetEntitySchema() + " \"" + strTableName + "\";\r\n";
+                strComment = "        /// <summary>\r\n        /// 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    /// ").Replace("\t", "") + "\r\n        /// </summary>\r\n        public static readonly string " + prefix + "TableName = " + GetEntitySchema() + " \"" + strEntityTableName + "\";\r\n";
             }
 
 

@@ -25,7 +25,7 @@ namespace EntitysCodeGenerate.HelpClass
             string strReturn = string.Empty; //类型并映射
             // Concatenating with an empty string turns null into an empty string, so Trim cannot
             // throw; trimming stops surrounding spaces from missing a mapping.
-            strDbColumnType = string.Concat(strDbColumnType, "").Trim();
+            strDbColumnType = (strDbColumnType + "").Trim();
 
             // A database type with no branch below leaves strReturn empty, so every column maps to
             // string.
@@ -132,7 +132,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.OleDb) //System.Data.Oledb
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["OLEDB"];
-                int intColumnCount = dtb.Columns.Count;
                 DataRow drw = dtb.Rows[0];
                 // Columns.Contains and the name indexer fall back to a case-insensitive match, so
                 // this branch and the four below ignore case, unlike the exact-match loops above.
@@ -144,7 +143,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.PostgreSQL) //PostgreSQL
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["POSTGRESQL"];
-                int intColumnCount = dtb.Columns.Count;
                 DataRow drw = dtb.Rows[0];
                 if (dtb.Columns.Contains(strDbColumnType))
                 {
@@ -154,7 +152,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.Dm) //达梦DM
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["DM"];
-                int intColumnCount = dtb.Columns.Count;
                 DataRow drw = dtb.Rows[0];
                 if (dtb.Columns.Contains(strDbColumnType))
                 {
@@ -164,7 +161,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.PowerDesigner) // PowerDesigner CDM
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["PowerDesigner"];
-                int intColumnCount = dtb.Columns.Count;
                 DataRow drw = dtb.Rows[0];
                 if (dtb.Columns.Contains(strDbColumnType))
                 {
@@ -174,7 +170,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.Custom) // Custom
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["CUSTOM"];
-                int intColumnCount = dtb.Columns.Count;
                 DataRow drw = dtb.Rows[0];
                 if (dtb.Columns.Contains(strDbColumnType))
                 {
@@ -203,7 +198,7 @@ namespace EntitysCodeGenerate.HelpClass
 
         private string GetCSharpTypeFullNameBySimpeName(string strTypeSimpleName)
         {
-            strTypeSimpleName = string.Concat(strTypeSimpleName, "").Trim();
+            strTypeSimpleName = (strTypeSimpleName + "").Trim();
             // Aliases match without regard to case, so "Int32" and "int" both give "System.Int32".
             switch (strTypeSimpleName.ToLower())
             {
@@ -272,7 +267,7 @@ namespace EntitysCodeGenerate.HelpClass
         private string GetDataTypeDefaultValue(string dataType)
         {
             string strDefaultValue = string.Empty;
-            dataType = string.Concat(dataType, "").Trim();
+            dataType = (dataType + "").Trim();
 
             // Returns an empty string when there is no dataset, no matching table or no matching
             // column. Matching ignores case, and the table needs at least one row.

@@ -565,7 +565,6 @@ namespace EntitysCodeGenerate.HelpClass
 
             string returnValue = "";
 
-            string strDataObjectFieldAttr = string.Empty;
             string strAttributeTemp = string.Empty;
             // The entity name must match the one built in GetHeader, because it is passed on to
             // the custom column-attribute helper.

@@ -78,19 +78,18 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         internal string GetTableNameStaticReadOnly(string strEntityTableName, string strTableComments)
         {
-            string strTableName = strEntityTableName;
             string result = "";
             if (p_languageType == LanguageType.VB)
             {
                 result = "        ''' <summary>\r\n        ''' 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    ''' ").Replace("\t", "")
                     + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly TableName As String = "
-                    + GetEntitySchema() + " \"" + strTableName + "\"\r\n";
+                    + GetEntitySchema() + " \"" + strEntityTableName + "\"\r\n";
             }
             else
             {
                 result = "        /// <summary>\r\n        /// 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    /// ").Replace("\t", "")
                     + "\r\n        /// </summary>\r\n        public static readonly string TableName = "
-                    + GetEntitySchema() + " \"" + strTableName + "\";\r\n";
+                    + GetEntitySchema() + " \"" + strEntityTableName + "\";\r\n";
             }
             return result;
         }
@@ -99,7 +98,6 @@ namespace EntitysCodeGenerate.HelpClass
         /// </summary>
         internal string GetTableNameStaticReadOnly(string strEntityTableName, string strTableComments, string prefix)
         {
-            string strTableName = strEntityTableName;
             string result = "";
             // A null prefix becomes empty so Trim can be called. A blank or empty prefix leaves
             // the field named TableName.
@@ -113,14 +111,14 @@ namespace EntitysCodeGenerate.HelpClass
                 result = "        ''' <summary>\r\n        ''' 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    ''' ").Replace("\t", "")
                     + "\r\n        ''' </summary>\r\n        Public Shared ReadOnly "
                     + prefix + "TableName As String = "
-                    + GetEntitySchema() + " \"" + strTableName + "\"\r\n";
+                    + GetEntitySchema() + " \"" + strEntityTableName + "\"\r\n";
             }
             else
             {
                 result = "        /// <summary>\r\n        /// 表名 表原信息描述: " + strTableComments.Replace("\n", "\n    /// ").Replace("\t", "")
                     + "\r\n        /// </summary>\r\n        public static readonly string "
                     + prefix + "TableName = "
-                    + GetEntitySchema() + " \"" + strTableName + "\";\r\n";
+                    + GetEntitySchema() + " \"" + strEntityTableName + "\";\r\n";
             }
             return result;
         }

@@ -137,7 +137,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.OleDb)
             {
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["OLEDB"];
-                int intDstColumns = dstTable.Columns.Count;
                 DataRow dstRow = dstTable.Rows[0];
                 // From here on, lookup uses DataColumnCollection.Contains and the name indexer
                 // instead of scanning columns.
@@ -150,7 +149,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.PostgreSQL)
             {
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["POSTGRESQL"];
-                int intDstColumns = dstTable.Columns.Count;
                 DataRow dstRow = dstTable.Rows[0];
                 if (dstTable.Columns.Contains(strDbColumnType))
                 {
@@ -161,7 +159,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.Dm)
             {
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["DM"];
-                int intDstColumns = dstTable.Columns.Count;
                 DataRow dstRow = dstTable.Rows[0];
                 if (dstTable.Columns.Contains(strDbColumnType))
                 {
@@ -172,7 +169,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.PowerDesigner)
             {
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["PowerDesigner"];
-                int intDstColumns = dstTable.Columns.Count;
                 DataRow dstRow = dstTable.Rows[0];
                 if (dstTable.Columns.Contains(strDbColumnType))
                 {
@@ -183,7 +179,6 @@ namespace EntitysCodeGenerate.HelpClass
             else if (p_dbType == DataBaseType.Custom)
             {
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["CUSTOM"];
-                int intDstColumns = dstTable.Columns.Count;
                 DataRow dstRow = dstTable.Rows[0];
                 if (dstTable.Columns.Contains(strDbColumnType))
                 {

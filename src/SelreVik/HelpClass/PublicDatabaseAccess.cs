@@ -397,7 +397,7 @@ namespace SelreVik.HelpClass
                     // Mono's DB2Connection has no UserId, so the user is read from the connection
                     // string's UID.
                     System.Data.Common.DbConnectionStringBuilder db2Builder = new System.Data.Common.DbConnectionStringBuilder();
-                    db2Builder.ConnectionString = ((IBM.Data.DB2.DB2Connection)db.Connection).ConnectionString;
+                    db2Builder.ConnectionString = db.Connection.ConnectionString;
                     dbCmd.AddInParameter("@CREATOR", DbType.String, db2Builder["UID"].ToString().ToUpper());
                     ds = db.ExecuteDataSet(dbCmd);
                     db.Close();
@@ -1719,7 +1719,6 @@ namespace SelreVik.HelpClass
                 foreach (XmlNode childColumnAll in nodeColumnList)
                 {
                     XmlNode ObjectID = childColumnAll.SelectSingleNode("a:ObjectID", nsmg);
-                    XmlNode Name = childColumnAll.SelectSingleNode("a:Name", nsmg);
                     XmlNode column_name = childColumnAll.SelectSingleNode("a:Code", nsmg);
                     XmlNode column_comment = childColumnAll.SelectSingleNode("a:Comment", nsmg);
                     XmlNode DataType = childColumnAll.SelectSingleNode("a:DataType", nsmg);
