@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using MySql.Data.MySqlClient;
 using Npgsql;
+using SelreVik.HelpClass;
 using Xunit;
 
 namespace EntitysCodeGenerate.Tests
@@ -21,7 +22,8 @@ namespace EntitysCodeGenerate.Tests
         // 测试数据库(见 README): 环境变量给出连接字符串, 默认指向本机
         static readonly string MySqlConnect = Environment.GetEnvironmentVariable("ECG_MYSQL") ?? "Server=127.0.0.1;Database=ecg_test;Uid=ecg;Pwd=ecg;SslMode=None";
         static readonly string PgConnect = Environment.GetEnvironmentVariable("ECG_PGSQL") ?? "Host=127.0.0.1;Database=ecg_test;Username=ecg;Password=ecg";
-        internal const int MySql = 4, SQLite = 6, PostgreSQL = 9, PowerDesigner = 11;
+        internal const int Oracle = (int)DataBaseType.Oracle, MySql = (int)DataBaseType.MySql, SQLite = (int)DataBaseType.SQLite,
+            PostgreSQL = (int)DataBaseType.PostgreSQL, PowerDesigner = (int)DataBaseType.PowerDesigner;
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "ecg_" + Guid.NewGuid().ToString("N"));
         readonly string sqliteFile;

@@ -112,7 +112,7 @@ namespace EntitysCodeGenerate.Tests
         [Fact]
         public void DatabaseTypeFitsTheWindowAndShowsItsSample()
         {
-            Assert.Equal(0, Get<ComboBox>("cmbDbType").SelectedIndex);
+            Assert.Equal(GenerateTests.Oracle, Get<ComboBox>("cmbDbType").SelectedIndex);
             Get<ComboBox>("cmbDbType").SelectedIndex = GenerateTests.PowerDesigner;
             Assert.Equal("PDM文件路径:", Get<Label>("lblConnectStr").Text);
             FormDriver.Click(form, "btnViewDbConnectDemo_Click");
@@ -139,7 +139,7 @@ namespace EntitysCodeGenerate.Tests
             Get<CheckBox>("chkORMap").Checked = false;
             Get<SaveFileDialog>("sfdConfigArchive").FileName = file;
             FormDriver.Call(form, "sfdConfigArchive_FileOk", form, null);
-            Get<ComboBox>("cmbDbType").SelectedIndex = 0;
+            Get<ComboBox>("cmbDbType").SelectedIndex = GenerateTests.Oracle;
             Get<TextBox>("txtNamespace").Text = "";
             Get<CheckBox>("chkORMap").Checked = true;
             Get<OpenFileDialog>("ofdConfigArchive").FileName = file;

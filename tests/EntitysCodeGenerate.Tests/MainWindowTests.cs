@@ -70,8 +70,8 @@ namespace EntitysCodeGenerate.Tests
         [Fact]
         public void PowerDesignerAsksForThePdmFileAndShowsItsSample()
         {
-            Assert.Equal(0, Get<ComboBox>("cmbDbType").SelectedIndex);
-            Get<ComboBox>("cmbDbType").SelectedIndex = 11;
+            Assert.Equal(GenerateTests.Oracle, Get<ComboBox>("cmbDbType").SelectedIndex);
+            Get<ComboBox>("cmbDbType").SelectedIndex = GenerateTests.PowerDesigner;
             Assert.Contains("PDM", Get<Label>("lblConnectStr").Text);
             FormDriver.Click(form, "btnViewDbConnectDemo_Click");
             Assert.Contains(".pdm", messages.Single());
@@ -81,7 +81,7 @@ namespace EntitysCodeGenerate.Tests
         public void SavedSettingsRestoreAFreshWindow()
         {
             Directory.CreateDirectory(dir);
-            Get<ComboBox>("cmbDbType").SelectedIndex = 4;
+            Get<ComboBox>("cmbDbType").SelectedIndex = GenerateTests.MySql;
             Get<TextBox>("txtImpEntityMethod").Text = "a\r\nb";
             Get<RadioButton>("radLanguageTypeVB").Checked = true;
             Get<CheckBox>("chkORMap").Checked = false;
