@@ -23,7 +23,7 @@ namespace EntitysCodeGenerate.HelpClass
             // the result without a null check.
             string strCode=string.Empty;
             // The check comes before anything touches strTableComment or strEntityTableName. So
-            // when p_blnChkORMap is false, neither may be null and nothing throws.
+            // when p_blnChkORMap is false, either may be null and nothing throws.
             if (!p_blnChkORMap)
             {
                 // Returning the empty string means no entity-collection constructors are emitted

@@ -129,7 +129,7 @@ namespace EntitysCodeGenerate.HelpClass
                     }
                 }
             }
-            else if (p_dbType == DataBaseType.OleDb) //System.Data.Oledb
+            else if (p_dbType == DataBaseType.OleDb) //System.Data.OleDb
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["OLEDB"];
                 DataRow drw = dtb.Rows[0];
@@ -158,7 +158,7 @@ namespace EntitysCodeGenerate.HelpClass
                     strReturn = drw[strDbColumnType].ToString();
                 }
             }
-            else if (p_dbType == DataBaseType.PowerDesigner) // PowerDesigner CDM
+            else if (p_dbType == DataBaseType.PowerDesigner) // PowerDesigner PDM
             {
                 DataTable dtb = p_dstDBTypeXmlSet.Tables["PowerDesigner"];
                 DataRow drw = dtb.Rows[0];

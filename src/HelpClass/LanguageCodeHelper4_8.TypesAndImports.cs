@@ -103,7 +103,7 @@ namespace EntitysCodeGenerate.HelpClass
                     }
                 }
             }
-            //SQLLITE -> C#
+            //SQLite -> C#
             else if (p_dbType == DataBaseType.SQLite)
             {
                 DataTable dstTable = p_dstDBTypeXmlSet.Tables["SQLITE"];

@@ -8,13 +8,11 @@ using System.Windows.Forms;
 
 namespace EntitysCodeGenerate.HelpClass
 {
+    // This class builds the generated entity source as strings. Every method checks only for
+    // VB, so any other language value produces C# output.
     public partial class LanguageCodeHelper4_8
     {
         #region 变量
-        /// <summary>
-        /// This class builds the generated entity source as strings. Every method checks only for
-        /// VB, so any other language value produces C# output.
-        /// </summary>
         LanguageType p_languageType;
         DataBaseType p_dbType;
         bool p_blnPartial;

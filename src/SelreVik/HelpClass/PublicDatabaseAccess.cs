@@ -719,7 +719,7 @@ namespace SelreVik.HelpClass
                     //有唯一索引
                     if (tableInfoB.Tables.Count > 0 && tableInfoB.Tables[0].Rows.Count > 0)
                     {
-                        // The sp_help/index query uses indid = 1, so only that single index is
+                        // The index query uses indid = 1, so only that single index is
                         // considered. Its name is looked up in the sp_help output.
                         indexName = tableInfoB.Tables[0].Rows[0]["name"].ToString();
 
