@@ -154,6 +154,7 @@ namespace EntitysCodeGenerate.HelpClass
             // while the VB ones call ORMap directly.
             if (p_languageType == LanguageType.VB)
             {
+                //Vb代码
                 strCode =
                     "'''''''''''''''''''''''''''''''''''''''''''''''''''''''''''\r\n" +
                     "' 模块名称：实体常用简单数据操作辅助扩展基类\r\n" +
@@ -1186,10 +1187,10 @@ namespace EntitysCodeGenerate.HelpClass
                                         
                     "\r\n    End Class " + //end Class BaseEntity
                     "\r\nEnd Namespace";
-                //Vb代码
             }
             else
             {
+                //Cs代码
                 strCode =
                     "/**********************************************************\r\n" +
                     "* 模块名称：实体常用简单数据操作辅助扩展基类\r\n" +
@@ -2326,8 +2327,6 @@ namespace EntitysCodeGenerate.HelpClass
 
                     "\r\n    }" + //end Class BaseEntity
                     "\r\n}"; //end namespace
-
-                //Cs代码
             }
 
             // This returns source text only; nothing in this method writes a file. Line breaks in
